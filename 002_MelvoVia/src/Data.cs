@@ -95,10 +95,11 @@ namespace MelvoVia
             // "/" in a belt name cannot appear in a file name, so it is mapped to "_".
             string file = string.Format("{0}\\Images\\BeltImages\\{1}\\{2}{3}.JPG", GetOutputDir(), Localization.GetEnglishTranslation(series).Replace(" ", "").Replace(" - discontinued", ""), belt.Replace("/","_"), esd);
             
+            // new Bitmap does not map "\\" to the folder separator of the host, as File.Exists does under MONO_IOMAP.
             if (File.Exists(file))
-                return new Bitmap(file);
+                return new Bitmap(file.Replace('\\', Path.DirectorySeparatorChar));
             else
-                return new Bitmap(string.Format("{0}\\Images\\BeltImages\\Default.JPG",GetOutputDir()));
+                return new Bitmap(string.Format("{0}\\Images\\BeltImages\\Default.JPG",GetOutputDir()).Replace('\\', Path.DirectorySeparatorChar));
         }
 
         public static int GetCenterBearingDistance()
@@ -555,6 +556,9 @@ namespace MelvoVia
         {
             if (Data.CurrentModule == null)
             {
+                System.Collections.ArrayList config = new xmlparser().readAppConfig();
+                if (config != null && config[0].ToString() != "")
+                    return config[0].ToString();
                 return GetOSLanguage();
             }
             else if (Data.CurrentModule.Language == " ")
@@ -569,6 +573,8 @@ namespace MelvoVia
 
         public static void SetDefaultLanguage(string val)
         {
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Talvavan"));
+            new xmlparser().setLanguage(val);
         }
 
         public static string GetDefaultUnits()

@@ -75,10 +75,11 @@ namespace MelvoVia
 
             Data.GetSliderMaterials(cbSliderMaterial);
             Data.GetProductMaterials(cbProductMaterial);
-            // The material is stored in English while the combo holds localized names, so it is
-            // translated before it is matched against the items.
-            cbProductMaterial.SelectedItem = Localization.GetLocalizedValue(ProductMaterial.ToString().Trim());
-            cbSliderMaterial.SelectedItem = Localization.GetLocalizedValue(SliderMaterial.ToString().Trim());
+            // The material is stored in English while the combo holds localized names, so they are
+            // matched in English. A material not in the list leaves the selection as it is, as
+            // SelectedItem does on .NET (Mono's clears it).
+            Data.SetComboValue(cbProductMaterial, ProductMaterial.ToString().Trim());
+            Data.SetComboValue(cbSliderMaterial, SliderMaterial.ToString().Trim());
             // The text boxes are filled after the combo selections because selecting a material in
             // condition based mode runs the lookup, which overwrites the text box. Filling them
             // afterwards lets the stored values win.

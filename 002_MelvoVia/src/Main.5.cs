@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using MelvoVia;
-using FN_Label;
+using FNLabel;
 using Microsoft.Office.Interop.Word;
 using Environment = System.Environment;
 

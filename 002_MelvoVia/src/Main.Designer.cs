@@ -2995,6 +2995,7 @@ namespace MelvoVia
             toolStripButton1.Size = new System.Drawing.Size(23, 21);
             toolStripButton1.Text = "New";
             toolStripButton1.Visible = false;
+            toolStripButton1.Click += new System.EventHandler(clearButton_Click);
             // 
             // toolStripSeparator1
             // 
