@@ -14,7 +14,7 @@ public class JobTests
     /// Series 8, S8 Flat Top, POM (9.5 kg/m^2, 30 N/mm); 600 mm wide, 500 kg on 10 m, 100 kg backed
     /// up over 2 m, 0.5 m lift, 20 m/min, frictions 0.2 (slider) and 0.3 (product), 30 °C.
     /// </summary>
-    static Main StraightRun()
+    internal static Main StraightRun()
     {
         var main = App.Start();
         App.Choose(main, "SelectionBeltMaterial", "POM");

@@ -57,7 +57,7 @@ namespace MelvoVia
                 }
             }
             Calculate();
-            if (metricChange)
+            if (sections.Count > 0)
                 new xmlparser().writeXMLfile(sections);
         }
 

@@ -1,0 +1,46 @@
+using System.Windows.Forms;
+using MelvoVia;
+using Xunit;
+
+/// <summary>
+/// Rules of the main window that the jobs rest on.
+/// </summary>
+public class RuleTests
+{
+    [Fact]
+    public void AnEmptyFieldBlanksItsResults()
+    {
+        var main = JobTests.StraightRun();
+        App.Get<TextBox>(main, "convlength").Text = "";
+        App.Call(main, "calc_BeltPullatDriveSprocket");
+        foreach (string result in new[] { "BeltPullatSprocket", "adjustedBeltPull", "allowableBeltStrengthUtil", "totalShaftLoad", "shaftDeflection", "torqueOnDriveShaft", "powerToDriveBelt", "minimumMotorPower", "totalBeltLength" })
+            Assert.Equal("", App.Text(main, result));
+    }
+
+    [Fact]
+    public void WidthSnapsToTheSeriesSteps()
+    {
+        var main = App.Start();   // Series 8: 100 mm and up, in steps of 25 mm
+        App.Enter(main, "beltwidth", "610");
+        Assert.Equal("600", App.Text(main, "beltwidth"));
+        App.Enter(main, "beltwidth", "615");
+        Assert.Equal("625", App.Text(main, "beltwidth"));
+        Data.CurrentModule.IncrementalBeltWidth = 0;
+        App.Enter(main, "beltwidth", "700");
+        Assert.Equal("100", App.Text(main, "beltwidth"));
+    }
+
+    [Fact]
+    public void SprocketCountFollowsTheUtilisationBands()
+    {
+        var main = JobTests.StraightRun();   // 600 mm, square sprocket
+        foreach (var band in new[] { new object[] { 20.0, "4" }, new object[] { 20.01, "6" }, new object[] { 60.0, "8" }, new object[] { 80.0, "10" }, new object[] { 80.01, "Please inquire" } })
+        {
+            App.Call(main, "calc_numSprockets", band[0]);
+            Assert.Equal(band[1], App.Text(main, "NumSprockets"));
+        }
+        App.Get<TextBox>(main, "beltwidth").Text = "100";
+        App.Call(main, "calc_numSprockets", 10.0);
+        Assert.Equal("2", App.Text(main, "NumSprockets"));   // never fewer than two
+    }
+}
