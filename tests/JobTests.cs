@@ -99,7 +99,7 @@ public class JobTests
         App.Choose(main, "SelectionSprocket", "S8-14T      60 mm   Round");
         Assert.Equal("60", App.Text(main, "shaftsize1"));
         Near(228.3, App.Number(main, "pitchdiasprocket"));
-        Assert.Equal(new object[] { "Solid round", "Hollow round" }, App.Get<ComboBox>(main, "SelectionShaftType").Items.Cast());
+        Assert.Equal(new object[] { "Solid Round", "Hollow Round" }, App.Get<ComboBox>(main, "SelectionShaftType").Items.Cast());
         // 20 m/min x 1000 / (228.3 mm x pi).
         Near(27.9, App.Number(main, "txtShaftSpeed"));
 
@@ -217,6 +217,7 @@ public class MoreJobTests
         var form = new RaduisForm(0.2, 0.3, 0.25, 20, 7.8, 0.5, "Series 5", "S5 Flat Top", false);
         form.FormClosing += (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, "f_FormRadiusClosing");
         form.Show();
+        Assert.NotNull(App.Get<PictureBox>(form, "chart").Image);   // the chart of a conveyor without sections
         var grid = App.Get<DataGridView>(form, "grid");
         grid.Rows.Add();
         grid.Rows[0].Cells["LStraight"].Value = "2000";
@@ -224,6 +225,7 @@ public class MoreJobTests
         grid.Rows[1].Cells["Radius"].Value = "1000";
         grid.Rows[1].Cells["Angle"].Value = "90";
         Assert.Equal("1570.8", grid.Rows[1].Cells["LRadius"].Value);
+        Assert.Contains("Maximum curve belt pull: 229.11 N", App.Text(form, "results"));
         form.Close();
 
         // (3.9 + 20) kg/m x 9.81 x 0.2 x 2 m = 93.78 N, then k = e^(0.25 pi/2):
@@ -311,6 +313,7 @@ public class MoreJobTests
         Assert.Contains("Adjusted belt pull\t\t" + App.Text(main, "adjustedBeltPull") + " N/mm", report);
         Assert.Contains("Belt width\t600 mm", report);
         Assert.Contains("FORBOLOGO.gif", report);
+        Assert.DoesNotContain("Inner shaft size", report);   // a solid shaft has none
         Assert.Contains("Application Version: 1.0.0.0", report);
     }
 

@@ -129,7 +129,8 @@ namespace MelvoVia
                 foreach (PointF p in pulls)
                     maxY = Math.Max(maxY, p.Y);
                 PointF[] line = pulls.ConvertAll(p => new PointF(left + p.X / maxX * (right - left), bottom - p.Y / maxY * (bottom - top))).ToArray();
-                gr.DrawLines(Pens.Blue, line);
+                if (line.Length > 1)
+                    gr.DrawLines(Pens.Blue, line);
                 gr.DrawString(Format(maxY) + (metric ? " N" : " lb"), Control.DefaultFont, Brushes.Black, 2, top);
                 gr.DrawString(Format(maxX) + (metric ? " mm" : " in"), Control.DefaultFont, Brushes.Black, right - 80, bottom + 5);
             }
