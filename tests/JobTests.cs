@@ -253,9 +253,11 @@ public class MoreJobTests
         Assert.Equal("Stahl", App.Get<ComboBox>(main, "SelectionShaftMaterial").SelectedItem);
         Assert.Equal("German", new xmlparser().readAppConfig()[0]);
 
-        // The next start applies the saved language.
+        // The next start applies the saved language, to the lists as well.
         Data.CurrentModule = null;
+        typeof(Localization).TypeInitializer.Invoke(null, null);
         main = new Main();
+        Assert.Equal("Serie 8", App.Get<ComboBox>(main, "SelectionSeries").SelectedItem);
         Assert.Equal("German", Localization.CurrentLanguage);
         Assert.Equal("Bandbreite", App.Text(main, "labelAppBeltWidth"));
     }

@@ -50,9 +50,13 @@ namespace MelvoVia
         public FormAbout()
         {
             Text = Localization.GetLocalizedValue("AppTitle");
-            ClientSize = new System.Drawing.Size(300, 60);
+            ClientSize = new System.Drawing.Size(300, 90);
             FormBorderStyle = FormBorderStyle.FixedDialog;
+            Button buttonClose = new Button { Text = Localization.GetLocalizedValue("Close"), Dock = DockStyle.Bottom };
+            buttonClose.Click += delegate { Close(); };
+            CancelButton = buttonClose;
             Controls.Add(new Label { Text = "Application Version: " + appVersion + "\nDatabase Version: " + dbVersion, Dock = DockStyle.Fill, Padding = new Padding(12) });
+            Controls.Add(buttonClose);
         }
     }
 }

@@ -11,7 +11,8 @@ namespace MelvoVia
     /// </summary>
     public static class Localization
     {
-        public static string CurrentLanguage = "English";
+        // The stored default language, so the lists filled before Main applies it are in it too.
+        public static string CurrentLanguage = Data.GetDefaultLanguage();
 
         // Language -> key -> text, for each language read so far.
         static Dictionary<string, Dictionary<string, string>> texts = new Dictionary<string, Dictionary<string, string>>();

@@ -152,7 +152,7 @@ namespace MelvoVia
             string length = metric ? " (mm)" : " (in)", force = metric ? " (N)" : " (lb)";
             Text = Localization.GetLocalizedValue("AddRadiusSections");
             ClientSize = new Size(820, 520);
-            grid = new DataGridView { Location = new Point(10, 10), Size = new Size(800, 220), AllowUserToAddRows = true, AllowUserToDeleteRows = true };
+            grid = new DataGridView { Location = new Point(10, 10), Size = new Size(800, 220), AllowUserToAddRows = true, AllowUserToDeleteRows = true, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
             grid.Columns.Add("ID", Localization.GetLocalizedValue("Section").Trim());
             grid.Columns.Add("Radius", Localization.GetLocalizedValue("Radius") + length);
             grid.Columns.Add("Angle", Localization.GetLocalizedValue("Angle") + " (°)");
