@@ -171,7 +171,6 @@ namespace Microsoft.Office.Interop.Word
 
         public string Text
         {
-            get { return paragraph == null ? document.Text() : paragraph.Current; }
             set { if (paragraph != null) paragraph.Write(value); }
         }
 

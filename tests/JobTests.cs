@@ -266,7 +266,10 @@ public class MoreJobTests
     public void ConfigurationComesBackWhenOpened()
     {
         var main = App.Start();
-        App.Choose(main, "SelectionSeries", "Series 5");
+        // Saved under German, opened under English.
+        App.Call(main, "SetLanguage", "German");
+        App.Call(main, "setComboBoxes");
+        App.Choose(main, "SelectionSeries", "Serie 5");
         App.Get<TextBox>(main, "textBoxCustomerName").Text = "Acme";
         App.Enter(main, "beltwidth", "700");
         App.Enter(main, "totalLoad", "300");
@@ -291,6 +294,7 @@ public class MoreJobTests
         Assert.Equal("300", App.Text(main, "totalLoad"));
         Assert.Equal("8000", App.Text(main, "convlength"));
         Assert.Equal("Aluminium", App.Get<ComboBox>(main, "SelectionShaftMaterial").SelectedItem);
+        Assert.Equal("Solid Round", App.Get<ComboBox>(main, "SelectionShaftType").SelectedItem);
         Assert.Equal("800", ((string[])new xmlparser().readXMLData()[0])[1]);
         Assert.NotEqual("", App.Text(main, "BeltPullatSprocket"));
     }

@@ -701,9 +701,11 @@ namespace MelvoVia {
             this.temperatureInput.Text = tempOperating.ToString();
             this.journalDiameter.Text = journalDiameter.ToString();
 
-            this.SelectionSprocket.SelectedItem = sprocket;
-            this.SelectionShaftType.SelectedItem = shaftType;
-            this.SelectionShaftMaterial.SelectedItem = shaftMaterial;
+            // Matched in English; an item not in the list leaves the selection as it is, as
+            // SelectedItem does on .NET (Mono's clears it).
+            Data.SetComboValue(this.SelectionSprocket, sprocket);
+            Data.SetComboValue(this.SelectionShaftType, shaftType);
+            Data.SetComboValue(this.SelectionShaftMaterial, shaftMaterial);
             this.shaftsize2.Text = shaftDiameterInner.ToString();
             this.txtFrictionRadius.Text = frictionRadius.ToString();
             // Written back last, because the changes above may have altered the flag.

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -35,8 +36,9 @@ namespace MelvoVia
         /// </summary>
         public string WriteXml()
         {
-            StringWriter text = new StringWriter();
-            new XmlSerializer(typeof(Module)).Serialize(text, this);
+            StringBuilder text = new StringBuilder();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                new XmlSerializer(typeof(Module)).Serialize(writer, this);
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(text.ToString());
             XmlElement sections = doc.CreateElement("RaduisXML");
