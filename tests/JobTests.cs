@@ -5,8 +5,7 @@ using MelvoVia;
 using Xunit;
 
 /// <summary>
-/// One test a job, through the main window as the program builds it; dialogs are built as Main
-/// builds them, with Main's closing handler, and shown without a modal loop.
+/// One test a job, through the main window as the program builds it.
 /// </summary>
 public class JobTests
 {
@@ -36,6 +35,7 @@ public class JobTests
         Assert.InRange(actual, expected - tolerance, expected + tolerance);
     }
 
+    /// <summary>A dialog as Main builds it, with Main's closing handler, shown without a modal loop.</summary>
     static T Dialog<T>(Main main, T form, string closingHandler) where T : Form
     {
         form.FormClosing += (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, closingHandler);
@@ -191,14 +191,6 @@ public class JobTests
         App.Call(main, "calc_totalBeltLength");
         Near(20508 + 6.65, App.Number(main, "totalBeltLength"));
     }
-}
-
-public class MoreJobTests
-{
-    static void Near(double expected, double actual, double tolerance = 0.011)
-    {
-        Assert.InRange(actual, expected - tolerance, expected + tolerance);
-    }
 
     [Fact]
     public void CurvedRunGivesPullLengthAndUtilisation()
@@ -214,9 +206,7 @@ public class MoreJobTests
         App.Enter(main, "txtFrictionRadius", "0.25");
 
         // As pictureBox14_Click builds the dialog.
-        var form = new RaduisForm(0.2, 0.3, 0.25, 20, 7.8, 0.5, "Series 5", "S5 Flat Top", false);
-        form.FormClosing += (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, "f_FormRadiusClosing");
-        form.Show();
+        var form = Dialog(main, new RaduisForm(0.2, 0.3, 0.25, 20, 7.8, 0.5, "Series 5", "S5 Flat Top", false), "f_FormRadiusClosing");
         Assert.NotNull(App.Get<PictureBox>(form, "chart").Image);   // the chart of a conveyor without sections
         var grid = App.Get<DataGridView>(form, "grid");
         grid.Rows.Add();
@@ -241,9 +231,7 @@ public class MoreJobTests
     public void LanguageDialogRelabelsAndIsSaved()
     {
         var main = App.Start();
-        var form = new FormLanguage();
-        form.FormClosing += (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, "f_LanguageFormClosing");
-        form.Show();
+        var form = Dialog(main, new FormLanguage(), "f_LanguageFormClosing");
         App.Choose(form, "languages", "German");
         App.Call(form, "buttonApply_Click", null, EventArgs.Empty);
 

@@ -95,7 +95,7 @@ namespace MelvoVia
             // "/" in a belt name cannot appear in a file name, so it is mapped to "_".
             string file = string.Format("{0}\\Images\\BeltImages\\{1}\\{2}{3}.JPG", GetOutputDir(), Localization.GetEnglishTranslation(series).Replace(" ", "").Replace(" - discontinued", ""), belt.Replace("/","_"), esd);
             
-            // new Bitmap does not map "\\" to the folder separator of the host, as File.Exists does under MONO_IOMAP.
+            // new Bitmap does not turn a \ in the path into the host's separator, as File.Exists does under MONO_IOMAP.
             if (File.Exists(file))
                 return new Bitmap(file.Replace('\\', Path.DirectorySeparatorChar));
             else
