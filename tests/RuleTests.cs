@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using MelvoVia;
 using Xunit;
@@ -42,5 +43,25 @@ public class RuleTests
         App.Get<TextBox>(main, "beltwidth").Text = "100";
         App.Call(main, "calc_numSprockets", 10.0);
         Assert.Equal("2", App.Text(main, "NumSprockets"));   // never fewer than two
+    }
+
+    [Fact]
+    public void UnitRoundTripReadsTheDecimalCommaBack()
+    {
+        var main = JobTests.StraightRun();
+        App.Choose(main, "SelectionShaftType", "Hollow Square");
+        App.Enter(main, "shaftsize2", "20");
+        var sag = new FormCatenarySag();
+        App.Get<TextBox>(sag, "sag").Text = "50";
+        App.Get<TextBox>(sag, "supportdistance").Text = "1000";
+        App.Call(sag, "sag_Leave", null, EventArgs.Empty);
+        App.Call(main, "calc_totalBeltLength");
+        double length = App.Number(main, "totalBeltLength");
+
+        App.Get<RadioButton>(main, "radioImperial").Checked = true;
+        App.Get<RadioButton>(main, "radioMetric").Checked = true;
+        Assert.Contains(",", App.Text(main, "shaftsize2"));   // 20,07 mm from 0.79 in
+        Assert.InRange(Data.CurrentModule.ShaftDiameterInner, 19.9, 20.1);
+        Assert.InRange(App.Number(main, "totalBeltLength"), length - 0.5, length + 0.5);
     }
 }

@@ -478,11 +478,8 @@ namespace MelvoVia
             {
                 try
                 {
-                    // This parses the raw text, while saveSagData first passes it through
-                    // Data.ReplaceDecimalSeperator. That is why a stored value can be 0 while this
-                    // warning still appears.
-                    dDistanceSag = Convert.ToDouble(sag.Text);
-                    dDistanceSupport = Convert.ToDouble(supportdistance.Text);
+                    dDistanceSag = Convert.ToDouble(Data.ReplaceDecimalSeperator(sag.Text, true));
+                    dDistanceSupport = Convert.ToDouble(Data.ReplaceDecimalSeperator(supportdistance.Text, true));
                 }
                 catch (Exception) { MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning")); return; }
                 // With zero support distance the result box keeps its old text, but
@@ -513,9 +510,9 @@ namespace MelvoVia
             {
                 try
                 {
-                    supportdistance = Convert.ToDouble(this.supportdistance.Text);
+                    supportdistance = Convert.ToDouble(Data.ReplaceDecimalSeperator(this.supportdistance.Text, true));
                     sagweight = Data.CurrentModule.Weight;
-                    dist = Convert.ToDouble(this.sag.Text);
+                    dist = Convert.ToDouble(Data.ReplaceDecimalSeperator(this.sag.Text, true));
                 }
                 catch (Exception) { MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning")); return; }
 

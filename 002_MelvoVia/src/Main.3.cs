@@ -139,7 +139,7 @@ namespace MelvoVia
             }
             try
             {
-                Data.CurrentModule.ShaftDiameterInner = Convert.ToDouble(shaftsize2.Text);
+                Data.CurrentModule.ShaftDiameterInner = Convert.ToDouble(Data.ReplaceDecimalSeperator(shaftsize2.Text, true));
             }
             catch
             {
@@ -154,7 +154,7 @@ namespace MelvoVia
             {
                 // Leave stores the inner diameter before computing deflection, the reverse of the
                 // KeyPress order.
-                Data.CurrentModule.ShaftDiameterInner = Convert.ToDouble(shaftsize2.Text);
+                Data.CurrentModule.ShaftDiameterInner = Convert.ToDouble(Data.ReplaceDecimalSeperator(shaftsize2.Text, true));
             }
             catch
             {

@@ -240,7 +240,7 @@ namespace MelvoVia
             UnitConverter.mm_in(this.shaftsize1, this.unitShaftSize1, metric, Data.CurrentModule.ShaftDiameter);
             UnitConverter.mm_in(this.shaftsize2, this.unitShaftSize2, metric, 0);
             if (this.shaftsize2.Text.Trim() != "")
-                Data.CurrentModule.ShaftDiameterInner = Convert.ToDouble(this.shaftsize2.Text);
+                Data.CurrentModule.ShaftDiameterInner = Convert.ToDouble(Data.ReplaceDecimalSeperator(this.shaftsize2.Text, true));
             else
                 Data.CurrentModule.ShaftDiameterInner = 0;
 

@@ -256,7 +256,7 @@ namespace MelvoVia
 				// Parsed with the current culture, rounded to two places, and then converted to
 				// the display separator. Text that is empty or not a number ends the report
 				// through the outer catch.
-				string pitch = Data.ReplaceDecimalSeperator(System.Math.Round(double.Parse(pitchdiasprocket.Text),2).ToString(),false);
+				string pitch = Data.ReplaceDecimalSeperator(System.Math.Round(double.Parse(Data.ReplaceDecimalSeperator(pitchdiasprocket.Text, true)),2).ToString(),false);
 				oPara2 = oDoc.Content.Paragraphs.Add(ref missing);
 				oPara2.Range.Text = labelSprocketName.Text + sTabChar + SelectionSprocket.SelectedItem?.ToString() + "\n" + 
                     labelSprocketPitch.Text + sTabChar + pitch + " " + unitPitchDiameterofSprockets.Text + sTabChar + 
@@ -272,7 +272,7 @@ namespace MelvoVia
 				{
 					
 					pText = labelSprocketShaftMaterial.Text + sTabChar + SelectionShaftMaterial.SelectedItem?.ToString() + sTabChar + 
-						labelSprocketShaftWeight.Text + sTabChar + Data.ReplaceDecimalSeperator(System.Math.Round(double.Parse(shaftWeight.Text),2).ToString(),false) + " " + unitShaftWeight.Text + "\n" +
+						labelSprocketShaftWeight.Text + sTabChar + Data.ReplaceDecimalSeperator(System.Math.Round(double.Parse(Data.ReplaceDecimalSeperator(shaftWeight.Text, true)),2).ToString(),false) + " " + unitShaftWeight.Text + "\n" +
 						labelSprocketShaftType.Text + sTabChar + SelectionShaftType.SelectedItem?.ToString() + sTabChar + 
 						labelSprocketDiaOuter.Text + sTabChar + shaftsize1.Text + " " + unitShaftSize1.Text + "\n";								
 				}
@@ -282,7 +282,7 @@ namespace MelvoVia
 						labelSprocketDiaInner.Text + sTabChar + shaftsize2.Text + " " + unitShaftSize2.Text + "\n" + 
 						labelSprocketShaftType.Text + sTabChar + SelectionShaftType.SelectedItem?.ToString() + sTabChar + 
 						labelSprocketDiaOuter.Text + sTabChar + shaftsize1.Text + " " + unitShaftSize1.Text + "\n" + 
-						labelSprocketShaftWeight.Text + sTabChar + Data.ReplaceDecimalSeperator(System.Math.Round(double.Parse(shaftWeight.Text),2).ToString(),false) + " " + unitShaftWeight.Text + "\n";	
+						labelSprocketShaftWeight.Text + sTabChar + Data.ReplaceDecimalSeperator(System.Math.Round(double.Parse(Data.ReplaceDecimalSeperator(shaftWeight.Text, true)),2).ToString(),false) + " " + unitShaftWeight.Text + "\n";	
 					// The hollow shaft block has one line more than the solid one, so the service
 					// factor picture is moved down by 0.175 in, from 5.65 in to 5.825 in.
 					sorverticalMove = 0.175f;
