@@ -223,7 +223,7 @@ public class JobTests
         Near(229.10 / 500, App.Number(main, "BeltPullatSprocket"));
         Near(229.1, App.Number(main, "maxcurvebeltpull"));
         Near(229.1 / 1200 * 100, App.Number(main, "allowablecurvebeltstrength"));
-        Near(3570.8, App.Number(main, "convlength"));
+        Assert.Equal("3570.8", App.Text(main, "convlength"));
         Assert.Equal(2, new xmlparser().readXMLData().Count);
     }
 

@@ -41,7 +41,7 @@ public class RadiusTests
         double straight = 24 * 9.81 * 0.2 * 1;
         Assert.Equal(straight + 2 * Math.PI * 24 * 9.81 * 0.2, Data.radiusF, 6);
         Assert.Equal(Data.radiusF, Data.radiusMaxCurve, 6);
-        Assert.Equal(1000 + 2000 * Math.PI, Data.radiusLength, 6);
+        Assert.Equal(1000 + 2000 * Math.PI, Data.radiusLength, 2);
     }
 
     [Fact]
@@ -53,7 +53,7 @@ public class RadiusTests
         new RaduisForm(0.2, 0.3, 0.25, 10, 2, 0.02, "Series 5", "S5 Flat Top", true);
         string[] row = (string[])new xmlparser().readXMLData()[0];
         Assert.Equal(new[] { "10", "100" }, new[] { row[1], row[3] });
-        Assert.Equal(100 + 5 * Math.PI, Data.radiusLength, 6);
+        Assert.Equal(100 + 5 * Math.PI, Data.radiusLength, 2);
         // 100 in straight: 13.33 lb/ft x 0.2 x 8.33 ft; then the curve of 10 in.
         double wb = 2 * 20 / 12.0, k = Math.Exp(0.25 * Math.PI / 2);
         double pull = (wb + 10) * 0.2 * 100 / 12;

@@ -110,7 +110,7 @@ namespace MelvoVia
             }
             Data.radiusF = pull;
             Data.radiusMaxCurve = maxCurve;
-            Data.radiusLength = position;
+            Data.radiusLength = Math.Round(position, 2);
         }
 
         /// <summary>
