@@ -51,6 +51,7 @@ public class RuleTests
         var main = JobTests.StraightRun();
         App.Choose(main, "SelectionShaftType", "Hollow Square");
         App.Enter(main, "shaftsize2", "20");
+        App.Get<TextBox>(main, "accumLength").Text = "1234";
         var sag = new FormCatenarySag();
         App.Get<TextBox>(sag, "sag").Text = "50";
         App.Get<TextBox>(sag, "supportdistance").Text = "1000";
@@ -62,6 +63,7 @@ public class RuleTests
         App.Get<RadioButton>(main, "radioMetric").Checked = true;
         Assert.Contains(",", App.Text(main, "shaftsize2"));   // 20,07 mm from 0.79 in
         Assert.InRange(Data.CurrentModule.ShaftDiameterInner, 19.9, 20.1);
+        Assert.InRange(Data.CurrentModule.BackUpLoad, 1233.5, 1234.5);   // "1233,93", not 123393
         Assert.InRange(App.Number(main, "totalBeltLength"), length - 0.5, length + 0.5);
     }
 }

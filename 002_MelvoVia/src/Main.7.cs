@@ -311,9 +311,8 @@ namespace MelvoVia
 			double tempp = 0;
 			try
 			{
-				// Unlike the other fields, this parse skips ReplaceDecimalSeperator and uses the
-				// current culture. Unparseable text stores 0.
-				tempp = System.Convert.ToDouble(accumLength.Text);
+				// Unparseable text stores 0.
+				tempp = System.Convert.ToDouble(Data.ReplaceDecimalSeperator(accumLength.Text, true));
 			}
 			catch
 			{
