@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -74,6 +76,22 @@ static class App
     {
         Get<TextBox>(main, box).Text = text;
         Call(main, leave ?? box + "_Leave", null, EventArgs.Empty);
+    }
+
+    /// <summary>Runs an action, closing each message box it shows as a user would; returns their captions.</summary>
+    public static List<string> Warnings(Action action)
+    {
+        var captions = new List<string>();
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                if (form.GetType().Name == "MessageBoxForm") { captions.Add(form.Text); form.Close(); }
+        };
+        timer.Start();
+        try { action(); }
+        finally { timer.Dispose(); }
+        return captions;
     }
 
     public static void Choose(object owner, string combo, string item)

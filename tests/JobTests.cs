@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using MelvoVia;
@@ -61,6 +63,13 @@ public class JobTests
         // PP regular dry: UHMW-PE slider 0.15, glass 0.18.
         Assert.Equal(0.15, App.Number(main, "fricWearstrip"));
         Assert.Equal(0.18, App.Number(main, "fricproduct2belt"));
+
+        // A series shown as discontinued takes its pictures from the folder of its plain name.
+        string folder = Path.Combine(Data.GetOutputDir(), "Images", "BeltImages", "Series5");
+        Directory.CreateDirectory(folder);
+        using (var picture = new Bitmap(3, 3)) picture.Save(Path.Combine(folder, "S5 Flat Top.JPG"), ImageFormat.Jpeg);
+        try { Assert.Equal(3, Data.GetProductImage("Series 5 - discontinued", "S5 Flat Top", "PP").Width); }
+        finally { Directory.Delete(folder, true); }
     }
 
     [Fact]
@@ -161,6 +170,15 @@ public class JobTests
         Assert.Equal(0.29, App.Number(main, "fricproduct2belt"));
         Assert.Equal("tough", Data.CurrentModule.Friction.Condition1);
         Assert.Equal("Steel", Data.CurrentModule.Friction.SliderMaterial);
+
+        // Cancel keeps what was applied before.
+        form = Dialog(main, new FormFriction(), "f_FrictionFormClosing");
+        App.Get<RadioButton>(form, "rbregular").Checked = true;
+        App.Get<RadioButton>(form, "rbdry").Checked = true;
+        App.Call(form, "buttonCancel_Click", null, EventArgs.Empty);
+        Assert.Equal("tough", Data.CurrentModule.Friction.Condition1);
+        Assert.Equal(0.24, App.Number(main, "fricWearstrip"));
+        Assert.Equal(0.29, App.Number(main, "fricproduct2belt"));
     }
 
     [Fact]
@@ -225,6 +243,12 @@ public class JobTests
         Near(229.1 / 1200 * 100, App.Number(main, "allowablecurvebeltstrength"));
         Assert.Equal("3570.8", App.Text(main, "convlength"));
         Assert.Equal(2, new xmlparser().readXMLData().Count);
+
+        // A blank product friction, or a width that is no number, warns instead of failing.
+        App.Get<TextBox>(main, "fricproduct2belt").Text = "";
+        Assert.Equal(new[] { "Warning" }, App.Warnings(() => App.Call(main, "pictureBox14_Click", null, EventArgs.Empty)));
+        App.Get<TextBox>(main, "beltwidth").Text = "abc";
+        Assert.Contains("Warning", App.Warnings(() => App.Call(main, "totalLoad_Leave", null, EventArgs.Empty)));
     }
 
     [Fact]
@@ -295,10 +319,11 @@ public class JobTests
         App.Enter(main, "beltwidth", "600");
         App.Enter(main, "totalLoad", "500");
         App.Enter(main, "convlength", "10000");
+        Data.CurrentModule.Drive = "";   // as a configuration without a drive type opens
         var output = new StringWriter();
         var console = Console.Out;
         Console.SetOut(output);
-        try { App.Call(main, "tsPrintForm_Click", null, EventArgs.Empty); }
+        try { Assert.Empty(App.Warnings(() => App.Call(main, "tsPrintForm_Click", null, EventArgs.Empty))); }
         finally { Console.SetOut(console); }
 
         string report = output.ToString();
@@ -306,6 +331,7 @@ public class JobTests
         Assert.Contains("Customer\t\tAcme", report);
         Assert.Contains("Adjusted belt pull\t\t" + App.Text(main, "adjustedBeltPull") + " N/mm", report);
         Assert.Contains("Belt width\t600 mm", report);
+        Assert.Contains("Drive type\t\t+", report);
         Assert.Contains("FORBOLOGO.gif", report);
         Assert.DoesNotContain("Inner shaft size", report);   // a solid shaft has none
         Assert.Contains("Application Version: 1.0.0.0", report);

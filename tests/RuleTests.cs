@@ -51,6 +51,7 @@ public class RuleTests
         var main = JobTests.StraightRun();
         App.Choose(main, "SelectionShaftType", "Hollow Square");
         App.Enter(main, "shaftsize2", "20");
+        App.Enter(main, "journalDiameter", "50");
         App.Get<TextBox>(main, "accumLength").Text = "1234";
         var sag = new FormCatenarySag();
         App.Get<TextBox>(sag, "sag").Text = "50";
@@ -64,6 +65,25 @@ public class RuleTests
         Assert.Contains(",", App.Text(main, "shaftsize2"));   // 20,07 mm from 0.79 in
         Assert.InRange(Data.CurrentModule.ShaftDiameterInner, 19.9, 20.1);
         Assert.InRange(Data.CurrentModule.BackUpLoad, 1233.5, 1234.5);   // "1233,93", not 123393
+        Assert.InRange(Data.CurrentModule.Journal, 49.9, 50.1);
         Assert.InRange(App.Number(main, "totalBeltLength"), length - 0.5, length + 0.5);
+    }
+
+    [Fact]
+    public void JournalDiameterIsReadOnItsOwn()
+    {
+        var main = App.Start();   // no belt width yet
+        Assert.Empty(App.Warnings(() => App.Enter(main, "journalDiameter", "50")));
+        Assert.Equal(50, Data.CurrentModule.Journal);
+        App.Enter(main, "journalDiameter", "50,5");   // the decimal comma that metric shows
+        Assert.Equal(50.5, Data.CurrentModule.Journal);
+    }
+
+    [Fact]
+    public void AWidthThatIsNoNumberWarns()
+    {
+        var main = JobTests.StraightRun();
+        App.Get<TextBox>(main, "beltwidth").Text = "abc";
+        Assert.Contains("Warning", App.Warnings(() => App.Call(main, "totalLoad_Leave", null, EventArgs.Empty)));
     }
 }

@@ -57,7 +57,7 @@ namespace FNLabel
 		{
 			Graphics gr = e.Graphics;
 			
-			SolidBrush brush = new SolidBrush(System.Drawing.Color.Black);			
+			SolidBrush brush = new SolidBrush(ForeColor);
 			// The x position restarts at the left edge on every paint.
 			wid = 0.0f;
 			ht = 0.0f;
@@ -117,6 +117,7 @@ namespace FNLabel
 					wid += MeasureDSW(gr, Text, Font);
 				}
 			}
+			brush.Dispose();
 		}
 
 		// Find all the 'normal' text
@@ -157,7 +158,8 @@ namespace FNLabel
 		private float MeasureDSW(Graphics graphics, string text, Font font) {
 			float x = 0;
 			RectangleF rect, bounds = new RectangleF(0, 0, 100.0f, 100.0f);
-			StringFormat format = new StringFormat();
+			// A run wider than the bounds must not wrap, or its width comes out short.
+			StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
 			// One range over the whole string gives one region, whose right edge is the x advance
 			// for the next run.
 			CharacterRange[] ranges = { new CharacterRange(0, text.Length) };
@@ -167,7 +169,9 @@ namespace FNLabel
 			foreach(Region reg in region) {
 				rect = reg.GetBounds(graphics);
 				x += rect.Right;
+				reg.Dispose();
 			}
+			format.Dispose();
 		
 			return x;
 		}

@@ -93,7 +93,7 @@ namespace MelvoVia
                 if (beltMaterial == "POM-HC" || beltMaterial == "PA-FRHC") esd = "-esd";
 
             // "/" in a belt name cannot appear in a file name, so it is mapped to "_".
-            string file = string.Format("{0}\\Images\\BeltImages\\{1}\\{2}{3}.JPG", GetOutputDir(), Localization.GetEnglishTranslation(series).Replace(" ", "").Replace(" - discontinued", ""), belt.Replace("/","_"), esd);
+            string file = string.Format("{0}\\Images\\BeltImages\\{1}\\{2}{3}.JPG", GetOutputDir(), Localization.GetEnglishTranslation(series).Replace(" - discontinued", "").Replace(" ", ""), belt.Replace("/","_"), esd);
             
             // new Bitmap does not turn a \ in the path into the host's separator, as File.Exists does under MONO_IOMAP.
             if (File.Exists(file))
@@ -407,6 +407,7 @@ namespace MelvoVia
             }
             catch
             {
+                oconn.Close();
             }
             SetComboList(c, list, CurrentSprocket);
         }
@@ -637,6 +638,10 @@ namespace MelvoVia
             catch
             {
                 return false;
+            }
+            finally
+            {
+                oconn.Close();
             }
         }
 

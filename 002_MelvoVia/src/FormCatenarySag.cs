@@ -390,6 +390,7 @@ namespace MelvoVia
    
             UnitConverter.mm_in(supportdistance, unitDistanceBetweenSupports, Data.CurrentModule.isMetric, 0);
             UnitConverter.mm_in(sag, unitSag, Data.CurrentModule.isMetric, 0);
+            unitExcessBelt.Text = unitSag.Text;
             if (Data.CurrentModule.isMetric)
             {
                 Data.CurrentModule.CatSag.UnitSag = "mm";
@@ -482,8 +483,8 @@ namespace MelvoVia
                     dDistanceSupport = Convert.ToDouble(Data.ReplaceDecimalSeperator(supportdistance.Text, true));
                 }
                 catch (Exception) { MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning")); return; }
-                // With zero support distance the result box keeps its old text, but
-                // Data.excessBelt is still set to 0 below.
+                // With zero support distance the result box is emptied, and Data.excessBelt is
+                // set to 0 below.
                 if (dDistanceSupport != 0)
                 {
                     // Excess belt is 2.66 * S² / D in whatever unit both boxes show, with no
@@ -492,6 +493,7 @@ namespace MelvoVia
                     dExcessBelt = (2.66 * dDistanceSag * dDistanceSag) / dDistanceSupport;
                     excessBelt.Text = Data.DecimalPercision2(dExcessBelt);
                 }
+                else excessBelt.Text = "";
             }
             else excessBelt.Text = "";
             // This also runs when both boxes are empty, so Data.excessBelt becomes 0. A parse
@@ -516,9 +518,8 @@ namespace MelvoVia
                 }
                 catch (Exception) { MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning")); return; }
 
-                // Zero sag would divide by zero, so the method stops and the result box keeps its
-                // previous text.
-                if (dist == 0) return;
+                // Zero sag would divide by zero, so the method empties the result box and stops.
+                if (dist == 0) { tensionCatenarySag.Text = ""; return; }
                     
 
                 supportdistance = in_convert_DistanceBetweenSupports(supportdistance);

@@ -96,7 +96,7 @@ namespace MelvoVia
                 // All five gear reducer and worm gear buttons share panel2 and are exclusive. If
                 // Double reduction is picked under gear reducers, row 1 shows it and row 2 shows
                 // "N/A".
-                sGearReducers = rbGRSingleReduction.Checked ? rbGRSingleReduction.Text : " ";
+                sGearReducers = rbGRSingleReduction.Checked ? rbGRSingleReduction.Text : "";
                 sGearReducers += rbGRDoubleReduction.Checked ? rbGRDoubleReduction.Text : "";
                 sGearReducers += rbGRTripleReduction.Checked ? rbGRTripleReduction.Text : "";
                 if (sGearReducers.Trim() == "") sGearReducers = "N/A";

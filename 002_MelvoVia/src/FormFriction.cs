@@ -40,6 +40,8 @@ namespace MelvoVia
         private System.Windows.Forms.GroupBox gbConditions2;
         private System.Windows.Forms.HelpProvider CNetHelpProvider;
         private System.Windows.Forms.Label labelRELsNotConsidered;
+        // The friction as the dialog found it, put back by Cancel.
+        private Friction savedFriction;
 
         /// <summary>
         /// Constructor
@@ -50,6 +52,7 @@ namespace MelvoVia
 
             Friction F = Data.CurrentModule.Friction;
             if (F == null) return;
+            savedFriction = F.Copy();
 
             // Get the values from the data
             string SCondition1 = F.Condition1, SCondition2 = F.Condition2;
@@ -150,8 +153,9 @@ namespace MelvoVia
         /// <param name="e"></param>
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            // Nothing is written here. The handlers have already stored each change in
-            // Data.CurrentModule.Friction as it was made.
+            // The handlers have already stored each change in Data.CurrentModule.Friction as it
+            // was made, so the friction the dialog opened with is put back.
+            Data.CurrentModule.Friction = savedFriction;
             this.Close();
         }
 

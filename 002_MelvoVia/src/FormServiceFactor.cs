@@ -164,7 +164,7 @@ namespace MelvoVia
 				}
 				return
 				labelAppFreqstartstop.Text + "\t" + res1 + "\t+" + txtStartStopFactor.Text + "\n" +
-				labelAppDriveTyp.Text + "\t" + SelectionTypeOfConv.SelectedItem.ToString() + "\t+" + txtDriveFactor.Text + "\n" +
+				labelAppDriveTyp.Text + "\t" + SelectionTypeOfConv.Text + "\t+" + txtDriveFactor.Text + "\n" +
 				lblHighSpeed.Text + "\t" + res3 + "\t+" + txtHighSpeedFactor.Text + "\n\n" +
 				lblElevationSF.Text + "\t" + res4 + "+" + txtElevationFactor.Text + "\n" +
 				labelAppNoseBar.Text + "\t" + res2 + "+" + txtNosebarFactor.Text + "\n" +

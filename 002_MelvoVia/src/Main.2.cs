@@ -55,10 +55,11 @@ namespace MelvoVia
                             return;
                         }
 
-                        // A zero conveyor length returns before the ratio below divides by it. The
-                        // field keeps whatever it showed before.
+                        // A zero conveyor length empties the field and returns before the ratio below
+                        // divides by it.
                         if (dConvLength == 0)
                         {
+                            BackedUpProductLoad.Text = "";
                             return;
                         }
 
@@ -163,7 +164,15 @@ namespace MelvoVia
             if (beltwidth.Text != "")
             {
                 double beltwidth_conv = 0;
-                beltwidth_conv = Convert.ToDouble(Data.ReplaceDecimalSeperator(beltwidth.Text, true));
+                try
+                {
+                    beltwidth_conv = Convert.ToDouble(Data.ReplaceDecimalSeperator(beltwidth.Text, true));
+                }
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning"));
+                    return;
+                }
                 // The unit system is taken from Data.CurrentModule.isMetric here, not from
                 // radioMetric. The imperial result is scaled by 12.
                 if (Data.CurrentModule.isMetric)

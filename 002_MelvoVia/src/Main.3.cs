@@ -49,13 +49,13 @@ namespace MelvoVia
             char key = e.KeyChar;
             if (key == '\r')
             {
+                // Belt width is re-read here as well; its own field warns about it, so a failure
+                // here only stores 0.
+                try { Data.CurrentModule.BeltWidth = Double.Parse(Data.ReplaceDecimalSeperator(beltwidth.Text, true)); }
+                catch (Exception) { Data.CurrentModule.BeltWidth = 0; }
                 try
                 {
-                    // Belt width is re-read here as well. A failure in either parse lands in the
-                    // catch, but only Journal is reset, and the warning depends on journalDiameter
-                    // alone.
-                    Data.CurrentModule.BeltWidth = Double.Parse(Data.ReplaceDecimalSeperator(beltwidth.Text, true));
-                    Data.CurrentModule.Journal = Double.Parse(journalDiameter.Text);
+                    Data.CurrentModule.Journal = Double.Parse(Data.ReplaceDecimalSeperator(journalDiameter.Text, true));
                 }
                 catch (Exception)
                 {
@@ -72,10 +72,11 @@ namespace MelvoVia
 
         private void journalDiameter_Leave(object sender, EventArgs e)
         {
+            try { Data.CurrentModule.BeltWidth = Double.Parse(Data.ReplaceDecimalSeperator(beltwidth.Text, true)); }
+            catch (Exception) { Data.CurrentModule.BeltWidth = 0; }
             try
             {
-                Data.CurrentModule.BeltWidth = Double.Parse(Data.ReplaceDecimalSeperator(beltwidth.Text, true));
-                Data.CurrentModule.Journal = Double.Parse(journalDiameter.Text);
+                Data.CurrentModule.Journal = Double.Parse(Data.ReplaceDecimalSeperator(journalDiameter.Text, true));
             }
             catch (Exception)
             {
@@ -659,27 +660,28 @@ namespace MelvoVia
         }
         private double in_convert_TotalLoad(double dVal)
         {
-            // Divides by 4.88242764, the kg/m² in one lb/ft², so 48.82 gives 10.0.
+            // Multiplies by 4.88242764, the kg/m² in one lb/ft², so 10 gives 48.82.
             if (unitTotalLoad.Text == "lb/ft^2") //imperial unit
             {
-                return dVal / 4.88242764;
+                return dVal * 4.88242764;
             }
             else return dVal;
         }
         private double in_convert_backupLength(double dVal)
         {
-            // Keyed on unitBackupLoad's text. 1500 mm gives 1.5 m, and 10 ft gives 3.048 m.
-            if (unitBackupLoad.Text == "mm")
+            // Keyed on unitAccumLength's text. 1500 mm gives 1.5 m, 10 ft gives 3.048 m, and 12 in
+            // gives 0.3048 m.
+            if (unitAccumLength.Text == "mm")
             {
                 return dVal / 1000.0;	// mm->m
             }
-            else if (unitBackupLoad.Text == "ft")
+            else if (unitAccumLength.Text == "ft")
             {
                 return dVal * 0.3048;	// ft->m
             }
-            else if (unitBackupLoad.Text == "ft")
+            else if (unitAccumLength.Text == "in")
             {
-                return dVal * 0.3048;	// ft->m
+                return dVal * 0.0254;	// in->m
             }
             else return dVal;
         }

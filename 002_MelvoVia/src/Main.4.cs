@@ -182,7 +182,12 @@ namespace MelvoVia {
             }
 
             // The belt width is used as the bearing centre distance.
-            bearCentDOut = double.Parse(Data.ReplaceDecimalSeperator(beltwidth.Text, true));
+            try {
+                bearCentDOut = double.Parse(Data.ReplaceDecimalSeperator(beltwidth.Text, true));
+            } catch (Exception) {
+                MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning"));
+                return;
+            }
 
             if (SelectionShaftMaterial.SelectedItem != null) {
                 modEla = Data.GetModulusofElasticity(SelectionShaftMaterial.SelectedItem.ToString());
@@ -421,7 +426,12 @@ namespace MelvoVia {
                 double extra = 1;
                 // The converted width is scaled by 1000, and the divisors and boundary value below
                 // are in that scale.
-                wbelt = in_convert_BeltWidth(Convert.ToDouble(Data.ReplaceDecimalSeperator(beltwidth.Text, true))) * 1000;
+                try {
+                    wbelt = in_convert_BeltWidth(Convert.ToDouble(Data.ReplaceDecimalSeperator(beltwidth.Text, true))) * 1000;
+                } catch (Exception) {
+                    MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning"));
+                    return;
+                }
                 bool round = false;
                 // Round sprockets get 20% more sprockets. For series 8 and 8.1 this applies only
                 // to " SP" sprockets; for series 17 it applies to all round sprockets.
@@ -755,7 +765,7 @@ namespace MelvoVia {
             this.adjustedBeltPull.Text = "";
             this.allowableBeltStrength.Text = "";
             this.allowableBeltStrengthUtil.Text = "";
-            this.allowableBeltStrength.BackColor = System.Drawing.Color.White;
+            this.allowableBeltStrengthUtil.BackColor = System.Drawing.Color.White;
             this.totalShaftLoad.Text = "";
             this.shaftDeflection.Text = "";
             this.shaftDeflection.BackColor = System.Drawing.Color.White;
@@ -776,11 +786,11 @@ namespace MelvoVia {
         }
         private void update_available_ModulesType() {
 
-            SelectionModulesType.Items.Clear();
-
             String set_text = "";
             if (SelectionModulesType.SelectedItem != null)
                 set_text = SelectionModulesType.SelectedItem.ToString();
+
+            SelectionModulesType.Items.Clear();
 
             if (SelectionSeries.SelectedItem != null)
                 Data.GetModuleComboBox(SelectionModulesType, SelectionSeries.SelectedItem.ToString());

@@ -246,7 +246,7 @@ namespace MelvoVia
 
             UnitConverter.mm_in(this.journalDiameter, this.unitJournalDiameter, metric, 0);
             if (this.journalDiameter.Text.Trim() != "")
-                Data.CurrentModule.Journal = double.Parse(this.journalDiameter.Text);
+                Data.CurrentModule.Journal = double.Parse(Data.ReplaceDecimalSeperator(this.journalDiameter.Text, true));
             else
                 Data.CurrentModule.Journal = 0;
 
@@ -457,6 +457,7 @@ namespace MelvoVia
             FormCatenarySag form = new FormCatenarySag();
             form.StartPosition = FormStartPosition.CenterScreen;
             DialogResult dialogresult = form.ShowDialog(this.gbApplication);
+            form.Dispose();
             // Rerun once the dialog closes, whatever its result, so changes made in the sag dialog
             // reach the total length.
             calc_totalBeltLength();          

@@ -131,6 +131,7 @@ namespace MelvoVia
 						// in the chart directory. The path below and the chart added at the end of
 						// the report both read that file.
 						f_radius.saveChartImage();
+						f_radius.Dispose();
 						string path = String.Format(@"{0}\chart.png", Data.getChartDir(), series.Replace(" ", ""), prmodulestyle.Replace("/", "_")); 
 						Shape selectionshp = oDoc.Shapes.AddPicture(path, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
 						oWord.Left = 0;
@@ -333,6 +334,7 @@ namespace MelvoVia
 						
 					}
 				}
+				serviceFactorForm.Dispose();
 
 				para = oDoc.Content.Paragraphs.Add(ref missing);
                 para.Range.InlineShapes.AddHorizontalLineStandard(ref missing);
@@ -410,6 +412,9 @@ namespace MelvoVia
 				pText += f_catSag.sCatSagDist[2];
 				pText = pText + f_effLoss.sLoss[2] + sTabChar;
 				pText += f_catSag.sCatSagDist[3];
+				f_friction.Dispose();
+				f_effLoss.Dispose();
+				f_catSag.Dispose();
 				oPara2.Range.Text = pText + "\n";
 				oPara2.Range.InsertAfter("\n");
 
@@ -490,6 +495,7 @@ namespace MelvoVia
 				FormAbout f_about = new FormAbout();
 				string appVersion = f_about.appVersion;
 				string dbVersion = f_about.dbVersion;
+				f_about.Dispose();
 				oWord.Selection.Paragraphs.Alignment = WdParagraphAlignment.wdAlignParagraphLeft; 
                 oWord.ActiveWindow.Selection.Font.Name = "Arial"; 
                 oWord.ActiveWindow.Selection.Font.Size = 6; 
@@ -531,6 +537,7 @@ namespace MelvoVia
 				// starts one inch from the top and left.
 				Point p = new Point(100, 100);
 				e.Graphics.DrawImage(bmp, p);
+				bmp.Dispose();
 				// This message appears once for each printed page.
 				MessageBox.Show("Screen printed successfully.", "Confirm Print", MessageBoxButtons.OK);
 			}
@@ -671,6 +678,15 @@ namespace MelvoVia
 			}
 
 			double totalLoadPerSection = double.Parse(Data.ReplaceDecimalSeperator(totalLoad.Text, true)) / double.Parse(Data.ReplaceDecimalSeperator(beltwidth.Text, true))*1000;
+
+			// Product friction and belt weight are not in the checks above, and a blank one or one that
+			// is no number warns here.
+			double d4, d5;
+			if (!double.TryParse(Data.ReplaceDecimalSeperator(fricproduct2belt.Text, true), out d4) || !double.TryParse(Data.ReplaceDecimalSeperator(weightOfBelt.Text, true), out d5))
+			{
+				MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"),Localization.GetLocalizedValue("Warning"));
+				return;
+			}
 
 			RaduisForm f_radius = new RaduisForm(
 				double.Parse(Data.ReplaceDecimalSeperator(fricWearstrip.Text, true)),

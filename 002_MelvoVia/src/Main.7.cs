@@ -22,7 +22,7 @@ namespace MelvoVia
 					// freshly adjusted value.
 					calc_adjustedCurveBeltPull(); //adjust the belt pull
 		
-					double rbsc=double.Parse(ratedBeltStrengthCurve.Text);
+					double rbsc=double.Parse(Data.ReplaceDecimalSeperator(ratedBeltStrengthCurve.Text,true));
 					// The rated strength is rescaled only for a non-metric module, and before the
 					// factors, so the percentage below divides like units.
 					if(!Data.CurrentModule.isMetric) rbsc=0.224808943*rbsc; //convert to imperial
@@ -166,6 +166,7 @@ namespace MelvoVia
 			// The closing handler is attached before the modal show, so it fires when the dialog
 			// closes.
 			System.Windows.Forms.DialogResult dialog = sf.ShowDialog(gbApplication);
+			sf.Dispose();
 		}
 
 		private void sf_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)

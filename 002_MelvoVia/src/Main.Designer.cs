@@ -1491,7 +1491,7 @@ namespace MelvoVia
             labelCustomerProjectName.AutoEllipsis = true;
             labelCustomerProjectName.ForeColor = System.Drawing.Color.Black;
             CNetHelpProvider.SetHelpKeyword(labelCustomerProjectName, "MelvoVia_Form_Main.htm#Main_labelCustomerProjectName");
-            CNetHelpProvider.SetHelpNavigator(labelCustomerProjectName, System.Windows.Forms.HelpNavigator.TopicId);
+            CNetHelpProvider.SetHelpNavigator(labelCustomerProjectName, System.Windows.Forms.HelpNavigator.Topic);
             labelCustomerProjectName.Location = new System.Drawing.Point(238, 15);
             labelCustomerProjectName.Name = "labelCustomerProjectName";
             CNetHelpProvider.SetShowHelp(labelCustomerProjectName, true);

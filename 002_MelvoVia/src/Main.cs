@@ -252,18 +252,21 @@ namespace MelvoVia
             // Opens the additional-information form modally, owned by this form.
             System.Windows.Forms.Form Extra_Forms = new frmAdditional();
             Extra_Forms.ShowDialog(this);
+            Extra_Forms.Dispose();
         }
 
         private void label64_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Form Extra_Forms = new frmAdditional();
             Extra_Forms.ShowDialog(this);
+            Extra_Forms.Dispose();
         }
 
         private void lblAddBeltWidth_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Form Extra_Forms = new frmAdditional();
             Extra_Forms.ShowDialog(this);
+            Extra_Forms.Dispose();
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
@@ -701,9 +704,11 @@ namespace MelvoVia
             }
             catch
             {
-                // Bad or empty input sets the friction to zero without a message, and RecalcRadius
-                // is skipped, so the radius results keep their previous values.
+                // Bad or empty input sets the friction to zero, and RecalcRadius is skipped. Only
+                // text that is not empty brings up the warning.
                 Data.CurrentModule.FrictionRadius = 0.0;
+                if (txtFrictionRadius.Text != "")
+                    MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning"));
             }
         }
 
@@ -723,6 +728,8 @@ namespace MelvoVia
                 catch
                 {
                     Data.CurrentModule.FrictionRadius = 0.0;
+                    if (txtFrictionRadius.Text != "")
+                        MessageBox.Show(Localization.GetLocalizedValue("NumberInWrongFormat"), Localization.GetLocalizedValue("Warning"));
                 }
             }
         }

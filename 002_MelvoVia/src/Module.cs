@@ -72,6 +72,8 @@ namespace MelvoVia
         public bool SliderConditionBased = true, ProductConditionBased = true;
         public string SliderMaterial = "", ProductMaterial = "";
         public double FrictionSlider, FrictionProduct;
+
+        public Friction Copy() { return (Friction)MemberwiseClone(); }
     }
 
     /// <summary>

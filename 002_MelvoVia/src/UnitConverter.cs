@@ -76,9 +76,9 @@ namespace MelvoVia
         public static void Nmm_lbin(TextBox value, Label units, bool metric, double original)
         {
             if (units.Text == "lbin" & metric == true)
-            { units.Text = "Nmm"; if (value.Text != "") value.Text = Data.DecimalPercision2(double.Parse(Data.ReplaceDecimalSeperator(value.Text, true)) / 0.0867961662); }
+            { units.Text = "Nmm"; if (value.Text != "") value.Text = Data.DecimalPercision2(double.Parse(Data.ReplaceDecimalSeperator(value.Text, true)) / 0.00885074579); }
             if (units.Text == "Nmm" & metric == false)
-            { units.Text = "lbin"; if (value.Text != "") value.Text = Data.DecimalPercision2(double.Parse(Data.ReplaceDecimalSeperator(value.Text, true)) * 0.0867961662); }
+            { units.Text = "lbin"; if (value.Text != "") value.Text = Data.DecimalPercision2(double.Parse(Data.ReplaceDecimalSeperator(value.Text, true)) * 0.00885074579); }
         }
         /// <summary>
         /// 1 Nm = 8.85074579 lbin, so 10 Nm becomes 88.51 lbin.

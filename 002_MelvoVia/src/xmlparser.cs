@@ -62,7 +62,7 @@ namespace MelvoVia
         {
             ArrayList read_Out = new ArrayList();
             XmlDocument xDoc = new XmlDocument();
-            XmlReader XmlReader = XmlReader.Create(new StringReader(Data.RaduisXML));
+            XmlReader XmlReader = XmlReader.Create(new StringReader(Data.RaduisXML ?? ""));
             xDoc.Load(filePath);
             XmlNodeList ID = xDoc.GetElementsByTagName("ID");
             XmlNodeList Radius = xDoc.GetElementsByTagName("Radius");
