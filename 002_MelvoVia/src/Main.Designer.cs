@@ -1011,6 +1011,7 @@ namespace MelvoVia
             // 
             CNetHelpProvider.SetHelpKeyword(fnLabel1, "MelvoVia_Form_Main.htm#Main_fnLabel1");
             CNetHelpProvider.SetHelpNavigator(fnLabel1, System.Windows.Forms.HelpNavigator.Topic);
+            fnLabel1.ForeColor = System.Drawing.Color.Black;
             fnLabel1.Location = new System.Drawing.Point(551, 73);
             fnLabel1.Name = "fnLabel1";
             CNetHelpProvider.SetShowHelp(fnLabel1, true);
@@ -2386,6 +2387,7 @@ namespace MelvoVia
             // 
             CNetHelpProvider.SetHelpKeyword(unitbackedUpProductLoad, "MelvoVia_Form_Main.htm#Main_unitbackedUpProductLoad");
             CNetHelpProvider.SetHelpNavigator(unitbackedUpProductLoad, System.Windows.Forms.HelpNavigator.Topic);
+            unitbackedUpProductLoad.ForeColor = System.Drawing.Color.Black;
             unitbackedUpProductLoad.Location = new System.Drawing.Point(254, 20);
             unitbackedUpProductLoad.Name = "unitbackedUpProductLoad";
             CNetHelpProvider.SetShowHelp(unitbackedUpProductLoad, true);
