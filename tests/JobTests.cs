@@ -185,7 +185,7 @@ public class JobTests
     public void EfficiencyLossDialogGivesMinimumMotorPower()
     {
         var main = StraightRun();
-        var form = Dialog(main, new FormEfficiencyLoss(), "f_FormClosing");
+        var form = Dialog(main, new FormEfficiencyLoss(), "f_EfficiencyLossFormClosing");
         App.Get<RadioButton>(form, "rbBallBearings").Checked = true;
         App.Get<RadioButton>(form, "rbGRDoubleReduction").Checked = true;
         App.Call(form, "buttonApply_Click", null, EventArgs.Empty);
@@ -223,7 +223,7 @@ public class JobTests
         App.Enter(main, "fricproduct2belt", "0.3");
         App.Enter(main, "txtFrictionRadius", "0.25");
 
-        // As pictureBox14_Click builds the dialog.
+        // As linkFormRaduis_Click builds the dialog.
         var form = Dialog(main, new RaduisForm(0.2, 0.3, 0.25, 20, 7.8, 0.5, "Series 5", "S5 Flat Top", false), "f_FormRadiusClosing");
         Assert.NotNull(App.Get<PictureBox>(form, "chart").Image);   // the chart of a conveyor without sections
         var grid = App.Get<DataGridView>(form, "grid");
@@ -246,7 +246,7 @@ public class JobTests
 
         // A blank product friction, or a width that is no number, warns instead of failing.
         App.Get<TextBox>(main, "fricproduct2belt").Text = "";
-        Assert.Equal(new[] { "Warning" }, App.Warnings(() => App.Call(main, "pictureBox14_Click", null, EventArgs.Empty)));
+        Assert.Equal(new[] { "Warning" }, App.Warnings(() => App.Call(main, "linkFormRaduis_Click", null, EventArgs.Empty)));
         App.Get<TextBox>(main, "beltwidth").Text = "abc";
         Assert.Contains("Warning", App.Warnings(() => App.Call(main, "totalLoad_Leave", null, EventArgs.Empty)));
     }

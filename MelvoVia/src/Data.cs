@@ -63,8 +63,8 @@ namespace MelvoVia
             // builder is empty and Remove throws.
             if (outputDir.Contains("bin"))
             {
-                string[] somearray = new string[1] { "\\" };
-                string[] arrdirs = outputDir.Split(somearray, StringSplitOptions.None);
+                string[] separators = new string[1] { "\\" };
+                string[] arrdirs = outputDir.Split(separators, StringSplitOptions.None);
                 StringBuilder sb = new StringBuilder();
 
                 if (outputDir.Contains("x86")) index = 4;

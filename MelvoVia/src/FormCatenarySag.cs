@@ -608,24 +608,24 @@ namespace MelvoVia
             get
             {
                 string[] dat = new string[4];
-                string file;
+                string line;
                 string lab_cat_sag_dist, lab_cat_sag_support_dist, lab_res_excess, lab_res_tension; 
                 lab_cat_sag_dist = labelCatSagDistSag.Text;
                 lab_cat_sag_support_dist = labelCatSagSupportDist.Text;
                 lab_res_excess = labelResultExcessBelt.Text;
                 lab_res_tension = labelResultCatSagTension.Text;
-                file = lab_cat_sag_dist + "\t" + sag.Text+" "+ unitSag.Text +"\n";
-                dat[0] = file;
-                file = lab_cat_sag_support_dist + "\t" + supportdistance.Text+" "+ unitDistanceBetweenSupports.Text +"\n";
-                dat[1] = file;
+                line = lab_cat_sag_dist + "\t" + sag.Text+" "+ unitSag.Text +"\n";
+                dat[0] = line;
+                line = lab_cat_sag_support_dist + "\t" + supportdistance.Text+" "+ unitDistanceBetweenSupports.Text +"\n";
+                dat[1] = line;
                 string excessBelt_txt = "0";
                 if (excessBelt.Text.Trim() != "") excessBelt_txt = excessBelt.Text;
-                file = lab_res_excess + "\t" + excessBelt_txt+" "+ unitExcessBelt.Text +"\n";
-                dat[2] = file;
+                line = lab_res_excess + "\t" + excessBelt_txt+" "+ unitExcessBelt.Text +"\n";
+                dat[2] = line;
                 string tensionCatenarySag_txt = "0";
                 if (tensionCatenarySag.Text.Trim() != "") tensionCatenarySag_txt = tensionCatenarySag.Text;
-                file = lab_res_tension + "\t" + tensionCatenarySag_txt + " " + unitTensionCatenarySag.Text + "\n";
-                dat[3] = file;
+                line = lab_res_tension + "\t" + tensionCatenarySag_txt + " " + unitTensionCatenarySag.Text + "\n";
+                dat[3] = line;
                 return dat;
             }
         }

@@ -17,7 +17,7 @@ namespace MelvoVia
 					// to parse.
 					convlength.Text= Data.radiusLength.ToString();
 					
-					double lengtha=System.Convert.ToDouble(Data.ReplaceDecimalSeperator(serviceFactor.Text,true));
+					double serviceFactorValue=System.Convert.ToDouble(Data.ReplaceDecimalSeperator(serviceFactor.Text,true));
 					// This runs before maxcurvebeltpull is read below, so the ratio uses the
 					// freshly adjusted value.
 					calc_adjustedCurveBeltPull(); //adjust the belt pull
@@ -49,11 +49,11 @@ namespace MelvoVia
 
 					if(maxcurvebeltpull.Text.Trim()!="")
 					{
-						double lengthb=System.Convert.ToDouble(Data.ReplaceDecimalSeperator(maxcurvebeltpull.Text,true));
+						double maxCurvePull=System.Convert.ToDouble(Data.ReplaceDecimalSeperator(maxcurvebeltpull.Text,true));
 						// Double division does not throw, so a zero derated strength yields
 						// Infinity or NaN here rather than reaching the catch.
-						allowablecurvebeltstrength.Text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2((lengthb/rbsc)*100), true);
-						Data.ValidateField(allowablecurvebeltstrength, (lengthb/rbsc)*100, 100, true);
+						allowablecurvebeltstrength.Text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2((maxCurvePull/rbsc)*100), true);
+						Data.ValidateField(allowablecurvebeltstrength, (maxCurvePull/rbsc)*100, 100, true);
 					}
 					else
 					{
@@ -146,12 +146,12 @@ namespace MelvoVia
 		
 		}
 
-		private void textBox2_TextChanged(object sender, System.EventArgs e)
+		private void allowablecurvebeltstrength_TextChanged(object sender, System.EventArgs e)
 		{
 		
 		}
 
-		private void label4_Click(object sender, System.EventArgs e)
+		private void labelResultsAllowableCurveBeltStrengthUtil_Click(object sender, System.EventArgs e)
 		{
 		
 		}
@@ -309,16 +309,16 @@ namespace MelvoVia
 			else
 				calc_BeltPullatDriveSprocket();
 			
-			double tempp = 0;
+			double accumulationLength = 0;
 			try
 			{
 				// Unparseable text stores 0.
-				tempp = System.Convert.ToDouble(Data.ReplaceDecimalSeperator(accumLength.Text, true));
+				accumulationLength = System.Convert.ToDouble(Data.ReplaceDecimalSeperator(accumLength.Text, true));
 			}
 			catch
 			{
 			}
-			Data.CurrentModule.BackUpLoad = tempp;
+			Data.CurrentModule.BackUpLoad = accumulationLength;
 		}
 	}
 }

@@ -1638,7 +1638,7 @@ namespace MelvoVia
             linkFormRaduis.TabIndex = 33;
             linkFormRaduis.TabStop = false;
             linkFormRaduis.Visible = false;
-            linkFormRaduis.Click += new System.EventHandler(pictureBox14_Click);
+            linkFormRaduis.Click += new System.EventHandler(linkFormRaduis_Click);
             // 
             // labelRadiusFriction
             // 
@@ -2262,7 +2262,7 @@ namespace MelvoVia
             allowablecurvebeltstrength.Size = new System.Drawing.Size(60, 20);
             allowablecurvebeltstrength.TabIndex = 145;
             allowablecurvebeltstrength.TabStop = false;
-            allowablecurvebeltstrength.TextChanged += new System.EventHandler(textBox2_TextChanged);
+            allowablecurvebeltstrength.TextChanged += new System.EventHandler(allowablecurvebeltstrength_TextChanged);
             // 
             // labelResultsAllowableCurveBeltStrengthUtil
             // 
@@ -2276,7 +2276,7 @@ namespace MelvoVia
             labelResultsAllowableCurveBeltStrengthUtil.Size = new System.Drawing.Size(184, 13);
             labelResultsAllowableCurveBeltStrengthUtil.TabIndex = 144;
             labelResultsAllowableCurveBeltStrengthUtil.Text = "Allowable Curve Belt Strength Utilized";
-            labelResultsAllowableCurveBeltStrengthUtil.Click += new System.EventHandler(label4_Click);
+            labelResultsAllowableCurveBeltStrengthUtil.Click += new System.EventHandler(labelResultsAllowableCurveBeltStrengthUtil_Click);
             // 
             // unitMaxCurve
             // 

@@ -207,19 +207,19 @@ namespace MelvoVia
 				string pText = labelResultBackedup.Text + sTabChar + pFirst + " " + unitbackedUpProductLoad.Text + sTabChar +
 							   labelResultShaftLoad.Text + sTabChar + totalShaftLoad.Text  + " " + unitTotalShaftLoad.Text + "\n" +
 							   labelResultBeltPull.Text + sTabChar + BeltPullatSprocket.Text + " " + unitBeltPull.Text + sTabChar ;
-				// pDeflectEnd holds the document offset where the deflection label will begin. It
+				// pDeflectStart holds the document offset where the deflection label will begin. It
 				// is the paragraph start plus the length of the text written before that label, so
 				// it must be taken before the deflection part is appended to pText.
-				object pDeflectEnd = oPara2.Range.Start + pText.Length;
+				object pDeflectStart = oPara2.Range.Start + pText.Length;
 				pText = pText + labelResultShaftDeflection.Text + sTabChar + 
 					shaftDeflection.Text + " " + unitShaftDeflection.Text + "\n";
 				oPara2.Range.Bold = 0;
 				oPara2.Range.Font.Size = 8;
 				oPara2.Range.Text = pText;
 				// After the text is set, this is the last character before the paragraph mark.
-				// Together with pDeflectEnd it brackets the text from the deflection label to the
+				// Together with pDeflectStart it brackets the text from the deflection label to the
 				// end of this block.
-				object pDeflectStart = oPara2.Range.End - 1;
+				object pDeflectEnd = oPara2.Range.End - 1;
 				
 				oPara2.Range.InsertAfter("");
 				pText = labelResultPower.Text + sTabChar + powerToDriveBelt.Text + " " + unitPowerToDriveBelt.Text + sTabChar +
@@ -240,10 +240,9 @@ namespace MelvoVia
 
 				if (shaftDeflection.BackColor == Color.Firebrick)
 				{
-					// The first argument is the start offset and the second the end, whatever
-					// their names say. Both were captured when the text was written, so the red
-					// mark covers the deflection entries and not the lines added after them.
-					Microsoft.Office.Interop.Word.Range myRange = oDoc.Range(ref pDeflectEnd, ref pDeflectStart);
+					// Both offsets were captured when the text was written, so the red mark covers
+					// the deflection entries and not the lines added after them.
+					Microsoft.Office.Interop.Word.Range myRange = oDoc.Range(ref pDeflectStart, ref pDeflectEnd);
 					myRange.HighlightColorIndex = WdColorIndex.wdRed;
 				}
 
@@ -644,7 +643,7 @@ namespace MelvoVia
 		}
 
 		
-		private void pictureBox14_Click(object sender, System.EventArgs e)
+		private void linkFormRaduis_Click(object sender, System.EventArgs e)
 		{
 			// The radius dialog applies only to curved runs.
 			if (radioRadius.Checked == false)
@@ -712,7 +711,7 @@ namespace MelvoVia
 		private void calc_adjustedCurveBeltPull()
 		{
 			double result=0, radiusValue;
-			double friction_radius=0;
+			double service_factor=0;
 			bool radius_flag_for_calculation = false;
 			// A zero radiusMaxCurve means there is no curve result, and the field is cleared.
 			if (Data.radiusMaxCurve != 0)
@@ -722,8 +721,7 @@ namespace MelvoVia
 				try
 				{
 					radiusValue = Data.radiusMaxCurve;
-					// friction_radius is read from the serviceFactor box.
-					friction_radius = System.Convert.ToDouble(Data.ReplaceDecimalSeperator(serviceFactor.Text, true));
+					service_factor = System.Convert.ToDouble(Data.ReplaceDecimalSeperator(serviceFactor.Text, true));
 				} 
 				catch( System.Exception)
 				{
@@ -731,7 +729,7 @@ namespace MelvoVia
 					// On a format error the previous text in maxcurvebeltpull is left as it is.
 					return;
 				}
-				result = radiusValue * friction_radius;
+				result = radiusValue * service_factor;
 				maxcurvebeltpull.Text = 
 					Data.ReplaceDecimalSeperator(Data.DecimalPercision2(result),false);			
 			}		 

@@ -474,11 +474,11 @@ namespace MelvoVia {
                             num = 2;
                         }
                     }
-                    double boundaryspeed = 160;
+                    double maxSpacing = 160;
                     String seriesIndicator = Localization.GetEnglishTranslation(SelectionSeries.SelectedItem.ToString()).Trim().ToLower();
 
                     if (seriesIndicator == "series 11") {
-                        boundaryspeed = 75;
+                        maxSpacing = 75;
                     }
 
                     int counter = 0;
@@ -487,7 +487,7 @@ namespace MelvoVia {
                     // 100 extra. Example for series 11: width 600 at 10% starts at ceil(600 / 160)
                     // = 4 and ends at 8, since 600 / 8 = 75.
                     while (counter < 100) {
-                        if (wbelt / num <= boundaryspeed) {
+                        if (wbelt / num <= maxSpacing) {
                             break;
                         } else {
                             num++;

@@ -473,12 +473,12 @@ namespace MelvoVia
             form.StartPosition = FormStartPosition.CenterScreen;
             // FormClosing fires however the dialog is closed, so the totals are copied back on
             // cancel too.
-            form.FormClosing += f_FormClosing;
+            form.FormClosing += f_EfficiencyLossFormClosing;
             DialogResult dialogresult = form.ShowDialog(this.gbApplication);
 
         }
 
-        void f_FormClosing(object sender, FormClosingEventArgs e)
+        void f_EfficiencyLossFormClosing(object sender, FormClosingEventArgs e)
         {
             // Null means no losses were entered, so the field and the motor power stay as they
             // are.
@@ -532,24 +532,24 @@ namespace MelvoVia
                 Data.CurrentModule.Friction = new Friction();
             if (fricproduct2belt.Text != "")
             {
-                double tem2 = 0;
-                if (double.TryParse(Data.ReplaceDecimalSeperator(fricproduct2belt.Text, true), out tem2))
+                double productFriction = 0;
+                if (double.TryParse(Data.ReplaceDecimalSeperator(fricproduct2belt.Text, true), out productFriction))
                 {
-                    if (tem2 != Data.CurrentModule.Friction.FrictionProduct)
+                    if (productFriction != Data.CurrentModule.Friction.FrictionProduct)
                     {
-                        Data.CurrentModule.Friction.FrictionProduct = tem2;
+                        Data.CurrentModule.Friction.FrictionProduct = productFriction;
                         Data.CurrentModule.Friction.ProductConditionBased = false;
                     }
                 }
             }
             if (fricWearstrip.Text != "")
             {
-                double tem = 0;
-                if (double.TryParse(Data.ReplaceDecimalSeperator(fricWearstrip.Text, true), out tem))
+                double sliderFriction = 0;
+                if (double.TryParse(Data.ReplaceDecimalSeperator(fricWearstrip.Text, true), out sliderFriction))
                 {
-                    if (tem != Data.CurrentModule.Friction.FrictionSlider)
+                    if (sliderFriction != Data.CurrentModule.Friction.FrictionSlider)
                     {
-                        Data.CurrentModule.Friction.FrictionSlider = tem;
+                        Data.CurrentModule.Friction.FrictionSlider = sliderFriction;
                         Data.CurrentModule.Friction.SliderConditionBased = false;
                     }
                 }
@@ -576,25 +576,25 @@ namespace MelvoVia
                 Data.CurrentModule.Friction = new Friction();
             if (fricproduct2belt.Text != "")
             {
-                double tem2 = 0;
+                double productFriction = 0;
 
-                if (double.TryParse(Data.ReplaceDecimalSeperator(fricproduct2belt.Text, true), out tem2))
+                if (double.TryParse(Data.ReplaceDecimalSeperator(fricproduct2belt.Text, true), out productFriction))
                 {
-                    if (tem2 != Data.CurrentModule.Friction.FrictionProduct)
+                    if (productFriction != Data.CurrentModule.Friction.FrictionProduct)
                     {
-                        Data.CurrentModule.Friction.FrictionProduct = tem2;
+                        Data.CurrentModule.Friction.FrictionProduct = productFriction;
                         Data.CurrentModule.Friction.ProductConditionBased = false;
                     }
                 }
             }
             if (fricWearstrip.Text != "")
             {
-                double tem = 0;
-                if (double.TryParse(Data.ReplaceDecimalSeperator(fricWearstrip.Text, true), out tem))
+                double sliderFriction = 0;
+                if (double.TryParse(Data.ReplaceDecimalSeperator(fricWearstrip.Text, true), out sliderFriction))
                 {
-                    if (tem != Data.CurrentModule.Friction.FrictionSlider)
+                    if (sliderFriction != Data.CurrentModule.Friction.FrictionSlider)
                     {
-                        Data.CurrentModule.Friction.FrictionSlider = tem;
+                        Data.CurrentModule.Friction.FrictionSlider = sliderFriction;
                         Data.CurrentModule.Friction.SliderConditionBased = false;
                     }
                 }
