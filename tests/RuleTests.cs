@@ -4,14 +4,14 @@ using MelvoVia;
 using Xunit;
 
 /// <summary>
-/// Rules of the main window that the jobs rest on.
+/// Rules of the main window that the features rest on.
 /// </summary>
 public class RuleTests
 {
     [Fact]
     public void AnEmptyFieldBlanksItsResults()
     {
-        var main = JobTests.StraightRun();
+        var main = FeatureTests.StraightRun();
         App.Get<TextBox>(main, "convlength").Text = "";
         App.Call(main, "calc_BeltPullatDriveSprocket");
         foreach (string result in new[] { "BeltPullatSprocket", "adjustedBeltPull", "allowableBeltStrengthUtil", "totalShaftLoad", "shaftDeflection", "torqueOnDriveShaft", "powerToDriveBelt", "minimumMotorPower", "totalBeltLength" })
@@ -34,7 +34,7 @@ public class RuleTests
     [Fact]
     public void SprocketCountFollowsTheUtilisationBands()
     {
-        var main = JobTests.StraightRun();   // 600 mm, square sprocket
+        var main = FeatureTests.StraightRun();   // 600 mm, square sprocket
         foreach (var band in new[] { new object[] { 20.0, "4" }, new object[] { 20.01, "6" }, new object[] { 60.0, "8" }, new object[] { 80.0, "10" }, new object[] { 80.01, "Please inquire" } })
         {
             App.Call(main, "calc_numSprockets", band[0]);
@@ -48,7 +48,7 @@ public class RuleTests
     [Fact]
     public void UnitRoundTripReadsTheDecimalCommaBack()
     {
-        var main = JobTests.StraightRun();
+        var main = FeatureTests.StraightRun();
         App.Choose(main, "SelectionShaftType", "Hollow Square");
         App.Enter(main, "shaftsize2", "20");
         App.Enter(main, "journalDiameter", "50");
@@ -82,7 +82,7 @@ public class RuleTests
     [Fact]
     public void AWidthThatIsNoNumberWarns()
     {
-        var main = JobTests.StraightRun();
+        var main = FeatureTests.StraightRun();
         App.Get<TextBox>(main, "beltwidth").Text = "abc";
         Assert.Contains("Warning", App.Warnings(() => App.Call(main, "totalLoad_Leave", null, EventArgs.Empty)));
     }

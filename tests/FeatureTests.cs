@@ -7,9 +7,9 @@ using MelvoVia;
 using Xunit;
 
 /// <summary>
-/// One test a job, through the main window as the program builds it.
+/// One test a feature, through the main window as the program builds it.
 /// </summary>
-public class JobTests
+public class FeatureTests
 {
     /// <summary>
     /// Series 8, S8 Flat Top, POM (9.5 kg/m^2, 30 N/mm); 600 mm wide, 500 kg on 10 m, 100 kg backed
