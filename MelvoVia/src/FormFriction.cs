@@ -81,8 +81,8 @@ namespace MelvoVia
             // The material is stored in English while the combo holds localized names, so they are
             // matched in English. A material not in the list leaves the selection as it is, as
             // SelectedItem does on .NET (Mono's clears it).
-            Data.SetComboValue(cbProductMaterial, ProductMaterial.ToString().Trim());
-            Data.SetComboValue(cbSliderMaterial, SliderMaterial.ToString().Trim());
+            Data.SetComboValue(cbProductMaterial, ProductMaterial);
+            Data.SetComboValue(cbSliderMaterial, SliderMaterial);
             // The text boxes are filled after the combo selections because selecting a material in
             // condition based mode runs the lookup, which overwrites the text box. Filling them
             // afterwards lets the stored values win.

@@ -35,7 +35,7 @@ namespace MelvoVia
                 }
                 // A zero accumulation length shows 0 without reading the other fields, so the
                 // divisions below never see it.
-                if (dAccumLength == 0 || dAccumLength == 0) BackedUpProductLoad.Text = "0";
+                if (dAccumLength == 0) BackedUpProductLoad.Text = "0";
                 else
                 {
                     if (accumLength.Text != "" && beltwidth.Text != ""

@@ -165,7 +165,7 @@ namespace MelvoVia
 			sf.FormClosing += new System.Windows.Forms.FormClosingEventHandler(sf_FormClosing);
 			// The closing handler is attached before the modal show, so it fires when the dialog
 			// closes.
-			System.Windows.Forms.DialogResult dialog = sf.ShowDialog(gbApplication);
+			sf.ShowDialog(gbApplication);
 			sf.Dispose();
 		}
 

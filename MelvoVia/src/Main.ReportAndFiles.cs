@@ -27,7 +27,7 @@ namespace MelvoVia
 				oWord.Left = 0;
 				oDoc = oWord.Documents.Add(ref missing, ref missing, ref missing, ref missing);
 				oDoc.Paragraphs.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
-				oDoc.Paragraphs.SpaceAfter = (float)2.0;
+				oDoc.Paragraphs.SpaceAfter = 2.0f;
 				
 				string appPath = Data.GetOutputDir() + @"\Images\FORBOLOGO.gif";				
 				Paragraph oPara1; 
@@ -41,12 +41,12 @@ namespace MelvoVia
 				Shape selectShp = oDoc.Shapes.AddPicture(appPath, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
 				oWord.Left = 0;
 				System.Threading.Thread.Sleep(100);
-				selectShp.Left = oWord.InchesToPoints((float)5.0);
-				selectShp.Width = oWord.InchesToPoints((float)0.9);
-				selectShp.Height = oWord.InchesToPoints((float)0.4);		
+				selectShp.Left = oWord.InchesToPoints(5.0f);
+				selectShp.Width = oWord.InchesToPoints(0.9f);
+				selectShp.Height = oWord.InchesToPoints(0.4f);		
 				// A negative Top lifts the logo above its anchor paragraph so that it sits beside
 				// the header.
-				selectShp.Top = oWord.InchesToPoints((float)-0.2);		
+				selectShp.Top = oWord.InchesToPoints(-0.2f);		
 				oPara1.Range.InsertAfter("\n"); 
 
 				Paragraph para; 
@@ -76,7 +76,6 @@ namespace MelvoVia
 				
 				
 				//--- image - selection -----
-				string language = Data.CurrentModule.Language.ToString();
 				// SelectedItem is dereferenced without a null check here. With no series or style
 				// selected, the outer catch shows the error and no report is built.
 				string series = Localization.GetEnglishTranslation(SelectionSeries.SelectedItem.ToString());
@@ -103,12 +102,12 @@ namespace MelvoVia
 					// then ends at 3.1 + 1.6 = 4.7 in, which keeps it clear of the radius chart
 					// placed at 5.0 in.
 					if ( radioStraight.Checked == false)
-						selectionshp.Left = oWord.InchesToPoints((float)3.1);
+						selectionshp.Left = oWord.InchesToPoints(3.1f);
 					else
-						selectionshp.Left = oWord.InchesToPoints((float)3.6);
-					selectionshp.Width = oWord.InchesToPoints((float)1.6);
-					selectionshp.Height =  oWord.InchesToPoints((float)1.0);
-					selectionshp.Top = oWord.InchesToPoints((float)1.0);
+						selectionshp.Left = oWord.InchesToPoints(3.6f);
+					selectionshp.Width = oWord.InchesToPoints(1.6f);
+					selectionshp.Height =  oWord.InchesToPoints(1.0f);
+					selectionshp.Top = oWord.InchesToPoints(1.0f);
 				}
 				catch
 				{}
@@ -132,14 +131,14 @@ namespace MelvoVia
 						// the report both read that file.
 						f_radius.saveChartImage();
 						f_radius.Dispose();
-						string path = String.Format(@"{0}\chart.png", Data.getChartDir(), series.Replace(" ", ""), prmodulestyle.Replace("/", "_")); 
+						string path = String.Format(@"{0}\chart.png", Data.getChartDir()); 
 						Shape selectionshp = oDoc.Shapes.AddPicture(path, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
 						oWord.Left = 0;
 						System.Threading.Thread.Sleep(100);
-						selectionshp.Left = oWord.InchesToPoints((float)5.0);
-						selectionshp.Width = oWord.InchesToPoints((float)1.6);
-						selectionshp.Height =  oWord.InchesToPoints((float)1.0);
-						selectionshp.Top = oWord.InchesToPoints((float)1.0);
+						selectionshp.Left = oWord.InchesToPoints(5.0f);
+						selectionshp.Width = oWord.InchesToPoints(1.6f);
+						selectionshp.Height =  oWord.InchesToPoints(1.0f);
+						selectionshp.Top = oWord.InchesToPoints(1.0f);
 					} 
 					catch (Exception ){
 					}				
@@ -158,9 +157,9 @@ namespace MelvoVia
                 object none = WdTabLeader.wdTabLeaderSpaces; 
 				// Label and value columns: dotted leaders run to 1.8 in and to 4.9 in, with a
 				// plain space tab at 3.1 in between them.
-				oPara2.TabStops.Add(oWord.InchesToPoints((float)1.8), ref positionTab, ref actualTab); 
-				oPara2.TabStops.Add(oWord.InchesToPoints((float)3.1), ref positionTab, ref none); 
-				oPara2.TabStops.Add(oWord.InchesToPoints((float)4.9), ref positionTab, ref actualTab); 
+				oPara2.TabStops.Add(oWord.InchesToPoints(1.8f), ref positionTab, ref actualTab); 
+				oPara2.TabStops.Add(oWord.InchesToPoints(3.1f), ref positionTab, ref none); 
+				oPara2.TabStops.Add(oWord.InchesToPoints(4.9f), ref positionTab, ref actualTab); 
 				oPara2.Range.Bold = 0;
 				oPara2.Range.Font.Size = 8;
 				oPara2.Range.Text = prselectionseries; 
@@ -174,7 +173,6 @@ namespace MelvoVia
                 oPara2.Range.Text = gbResults.Text;
 				oPara2.Range.Font.Size = 9;
 				oPara2.Range.Bold = 1;
-				int pStart = oPara2.Range.End;
                 oPara2.Range.InsertAfter("\n\n"); 
 				
 				// Resultat.										 
@@ -324,9 +322,9 @@ namespace MelvoVia
 						Shape selectionshp = oDoc.Shapes.AddPicture(path, ref missing, ref missing, 
 							ref missing, ref missing, ref missing, ref missing, ref t);
 						selectionshp.Top = oWord.InchesToPoints((float)(5.65+sorverticalMove));
-						selectionshp.Left = oWord.InchesToPoints((float)5.0);
-						selectionshp.Width = oWord.InchesToPoints((float)1.3);
-						selectionshp.Height =  oWord.InchesToPoints((float)0.8);		
+						selectionshp.Left = oWord.InchesToPoints(5.0f);
+						selectionshp.Width = oWord.InchesToPoints(1.3f);
+						selectionshp.Height =  oWord.InchesToPoints(0.8f);		
 					}
 					catch
 					{
@@ -460,10 +458,10 @@ namespace MelvoVia
 					// block.
 					foreach (string[] singleLine in pSection_List)
 					{
-						pText = pText + Localization.GetLocalizedValue("Section") + int.Parse(singleLine[0].ToString()).ToString() + "\n" +
-							Localization.GetLocalizedValue("RadiusLength") + "\t" + singleLine[1].ToString()  + "\t" + Localization.GetLocalizedValue("Angle") + "\t" + singleLine[2].ToString()  + "\n" + 
-							Localization.GetLocalizedValue("SectionLength") + "\t" + singleLine[3].ToString() + "\t" + Localization.GetLocalizedValue("Elevation") + "\t" + singleLine[4].ToString()  + "\n" + 
-							Localization.GetLocalizedValue("Accumulation") + "\t" + singleLine[5].ToString()  + "\n\n";
+						pText = pText + Localization.GetLocalizedValue("Section") + int.Parse(singleLine[0]).ToString() + "\n" +
+							Localization.GetLocalizedValue("RadiusLength") + "\t" + singleLine[1]  + "\t" + Localization.GetLocalizedValue("Angle") + "\t" + singleLine[2]  + "\n" + 
+							Localization.GetLocalizedValue("SectionLength") + "\t" + singleLine[3] + "\t" + Localization.GetLocalizedValue("Elevation") + "\t" + singleLine[4]  + "\n" + 
+							Localization.GetLocalizedValue("Accumulation") + "\t" + singleLine[5]  + "\n\n";
 					}				
 					oPara2.Range.Bold = 0;
 					oPara2.Range.Font.Size = 8;
@@ -475,16 +473,15 @@ namespace MelvoVia
 				// Add the Chart to the report.
 				if ( radioStraight.Checked == false)
 				{
-					// This reuses chart.png written by saveChartImage above. Only {0} appears in
-					// the format, so the other arguments have no effect. If the file cannot be
+					// This reuses chart.png written by saveChartImage above. If the file cannot be
 					// added, the outer catch ends the report here, and the footer and the Visible
 					// switch are never reached.
-					string path = String.Format(@"{0}\chart.png", Data.getChartDir(), series.Replace(" ", ""), prmodulestyle.Replace("/", "_")); 
+					string path = String.Format(@"{0}\chart.png", Data.getChartDir()); 
 					para = oDoc.Content.Paragraphs.Add(ref missing);
 					object t = para.Range;
 					InlineShape chartShape = oDoc.InlineShapes.AddPicture(path, ref missing, ref missing, ref t);
-					chartShape.Width = oWord.InchesToPoints((float)5.85);
-					chartShape.Height =  oWord.InchesToPoints((float)4);		
+					chartShape.Width = oWord.InchesToPoints(5.85f);
+					chartShape.Height =  oWord.InchesToPoints(4f);		
 				}
 												
 				// Footer with the versions.
@@ -604,8 +601,7 @@ namespace MelvoVia
 		{
 			FormAbout aboutform = new FormAbout();
 			aboutform.StartPosition = FormStartPosition.CenterScreen;
-			System.Windows.Forms.DialogResult dr;
-			dr = aboutform.ShowDialog(this.gbApplication);
+			aboutform.ShowDialog(this.gbApplication);
 		}
 
 		private void toolStripButton3_Click(object sender, System.EventArgs e)
@@ -701,7 +697,7 @@ namespace MelvoVia
 			f_radius.StartPosition = FormStartPosition.CenterScreen;
 			// f_FormRadiusClosing runs when the radius dialog closes.
 			f_radius.FormClosing += new System.Windows.Forms.FormClosingEventHandler(f_FormRadiusClosing);
-			DialogResult dr = f_radius.ShowDialog(this.gbApplication);	
+			f_radius.ShowDialog(this.gbApplication);	
 		}
 
 		/// <summary>

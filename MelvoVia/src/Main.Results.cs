@@ -19,7 +19,7 @@ namespace MelvoVia {
                         // Fahrenheit is turned into Celsius before the lookup, because the lookup
                         // is given Celsius in the other branch. Example: 212 F gives (212 - 32) *
                         // 100 / 180 = 100.
-                        set_text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2((tempValue - 32) * 100 / 180).ToString(), true);
+                        set_text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2((tempValue - 32) * 100 / 180), true);
                     }
 
                     tempFac = Data.GetTemperatureFactor(SelectionBeltMaterial.SelectedItem.ToString(), set_text);
@@ -405,8 +405,7 @@ namespace MelvoVia {
                     NumSpros = int.Parse(Data.ReplaceDecimalSeperator(NumSprockets.Text, true));
                 }
 
-                double ebelt = Data.excessBelt;
-                tBL = tBL + ebelt;
+                tBL = tBL + Data.excessBelt;
 
                 totalBeltLength.Text = Data.DecimalPercision2(tBL);
             } catch {

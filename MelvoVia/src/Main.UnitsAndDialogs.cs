@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MelvoVia;
 using FNLabel;
 using Microsoft.Office.Interop.Word;
 using Environment = System.Environment;
@@ -38,13 +37,13 @@ namespace MelvoVia
                     System.Windows.Forms.MessageBox.Show(Localization.GetLocalizedValue("WarningBeltTooSmall"));
                     // The assignment resets the text box to the minimum width, and the second
                     // message box shows that same new text.
-                    System.Windows.Forms.MessageBox.Show(this.beltwidth.Text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2(out_convert_beltWidth(Data.CurrentModule.MinBeltWidth / 1000)).ToString(),false));
+                    System.Windows.Forms.MessageBox.Show(this.beltwidth.Text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2(out_convert_beltWidth(Data.CurrentModule.MinBeltWidth / 1000)),false));
                 }
                 else if (Data.CurrentModule.IncrementalBeltWidth == 0)
                 {
                     // A step of 0 means only the minimum width exists, so any entry at or above it
                     // is replaced by the minimum.
-                    this.beltwidth.Text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2(out_convert_beltWidth(Data.CurrentModule.MinBeltWidth / 1000)).ToString(),false);
+                    this.beltwidth.Text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2(out_convert_beltWidth(Data.CurrentModule.MinBeltWidth / 1000)),false);
                 }
                 else if ((Data.ReplaceDecimalSeperator(this.beltwidth.Text, true)) != Data.svbeltwidth)
                 {
@@ -63,7 +62,7 @@ namespace MelvoVia
                         cbw = (B * Data.CurrentModule.IncrementalBeltWidth) + Data.CurrentModule.IncrementalBeltWidth;
 
                     cbw = cbw + Data.CurrentModule.MinBeltWidth;
-                    this.beltwidth.Text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2(out_convert_beltWidth(cbw / 1000)).ToString(),false);
+                    this.beltwidth.Text = Data.ReplaceDecimalSeperator(Data.DecimalPercision2(out_convert_beltWidth(cbw / 1000)),false);
                     // Remember the snapped width in its parsed form. The check above then skips
                     // snapping until the text changes.
                     Data.svbeltwidth = Data.ReplaceDecimalSeperator(this.beltwidth.Text, true);
@@ -351,7 +350,7 @@ namespace MelvoVia
                 // The weight comes from the sprocket's bore and shape and the chosen material, in
                 // the sprocket's own unit system. The three shaft results are rerun after the new
                 // weight is stored.
-                this.shaftWeight.Text = Data.GetShaftWeight(item.Boresize.ToString(), item.Shape.ToString(), this.SelectionShaftMaterial.SelectedItem.ToString(), item.IsMetric);
+                this.shaftWeight.Text = Data.GetShaftWeight(item.Boresize.ToString(), item.Shape, this.SelectionShaftMaterial.SelectedItem.ToString(), item.IsMetric);
                 Data.CurrentModule.ShaftWeight = double.Parse(Data.ReplaceDecimalSeperator(this.shaftWeight.Text, true));
                 calc_shaftDeflection();
                 calc_torqueOnDriveShaft();
@@ -456,7 +455,7 @@ namespace MelvoVia
         {
             FormCatenarySag form = new FormCatenarySag();
             form.StartPosition = FormStartPosition.CenterScreen;
-            DialogResult dialogresult = form.ShowDialog(this.gbApplication);
+            form.ShowDialog(this.gbApplication);
             form.Dispose();
             // Rerun once the dialog closes, whatever its result, so changes made in the sag dialog
             // reach the total length.
@@ -474,7 +473,7 @@ namespace MelvoVia
             // FormClosing fires however the dialog is closed, so the totals are copied back on
             // cancel too.
             form.FormClosing += f_EfficiencyLossFormClosing;
-            DialogResult dialogresult = form.ShowDialog(this.gbApplication);
+            form.ShowDialog(this.gbApplication);
 
         }
 
@@ -562,7 +561,7 @@ namespace MelvoVia
             // On closing, the dialog's friction is written back to the form through
             // friction_update_action.
             form.FormClosing += f_FrictionFormClosing;
-            DialogResult dialogresult = form.ShowDialog(this.gbApplication);
+            form.ShowDialog(this.gbApplication);
 
 
 
@@ -603,7 +602,7 @@ namespace MelvoVia
             FormFriction form = new FormFriction();
             form.StartPosition = FormStartPosition.CenterScreen;
             form.FormClosing += f_FrictionFormClosing;
-            DialogResult dialogresult = form.ShowDialog(this.gbApplication);
+            form.ShowDialog(this.gbApplication);
 
         }
 
@@ -624,7 +623,7 @@ namespace MelvoVia
             FormLanguage form = new FormLanguage();
             form.StartPosition = FormStartPosition.CenterScreen;
             form.FormClosing += f_LanguageFormClosing;
-            DialogResult dialogresult = form.ShowDialog(this.gbApplication);
+            form.ShowDialog(this.gbApplication);
         }
 
         private void toolStripButton6_Click(object sender, EventArgs e)
@@ -633,7 +632,7 @@ namespace MelvoVia
             FormLanguage form = new FormLanguage();
             form.StartPosition = FormStartPosition.CenterScreen;
             form.FormClosing += f_LanguageFormClosing;
-            DialogResult dialogresult = form.ShowDialog(this.gbApplication);
+            form.ShowDialog(this.gbApplication);
         }
 
 

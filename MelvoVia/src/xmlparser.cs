@@ -35,7 +35,7 @@ namespace MelvoVia
             try
             {
                 // Only the first Language element is used, wherever it sits in the document.
-                language = xDoc.GetElementsByTagName("Language")[0].InnerText.ToString();
+                language = xDoc.GetElementsByTagName("Language")[0].InnerText;
             }
             catch(Exception)
             {
@@ -43,7 +43,7 @@ namespace MelvoVia
             }
             try
             {
-                units = xDoc.GetElementsByTagName("Units")[0].InnerText.ToString();
+                units = xDoc.GetElementsByTagName("Units")[0].InnerText;
             }
             catch(Exception)
             {
@@ -62,7 +62,6 @@ namespace MelvoVia
         {
             ArrayList read_Out = new ArrayList();
             XmlDocument xDoc = new XmlDocument();
-            XmlReader XmlReader = XmlReader.Create(new StringReader(Data.RaduisXML ?? ""));
             xDoc.Load(filePath);
             XmlNodeList ID = xDoc.GetElementsByTagName("ID");
             XmlNodeList Radius = xDoc.GetElementsByTagName("Radius");
@@ -78,14 +77,14 @@ namespace MelvoVia
             for(int i = 0; i < ID.Count; i++)
             {
                 string[] row = new string[8];
-                row[0] = ID[i].InnerText.ToString();
-                row[1] = Radius[i].InnerText.ToString();
-                row[2] = Angle[i].InnerText.ToString();
-                row[3] = LStraight[i].InnerText.ToString();
-                row[4] = LRadius[i].InnerText.ToString();
-                row[5] = LSection[i].InnerText.ToString();
-                row[6] = Accumulation[i].InnerText.ToString();
-                row[7] = AccumulatedLoad[i].InnerText.ToString();
+                row[0] = ID[i].InnerText;
+                row[1] = Radius[i].InnerText;
+                row[2] = Angle[i].InnerText;
+                row[3] = LStraight[i].InnerText;
+                row[4] = LRadius[i].InnerText;
+                row[5] = LSection[i].InnerText;
+                row[6] = Accumulation[i].InnerText;
+                row[7] = AccumulatedLoad[i].InnerText;
 
                 read_Out.Add(row);
             }
@@ -118,14 +117,14 @@ namespace MelvoVia
                 for(int i = 0; i < ID.Count; i++)
                 {
                     string[] row = new string[8];
-                    row[0] = ID[i].InnerText.ToString();
-                    row[1] = Radius[i].InnerText.ToString();
-                    row[2] = Angle[i].InnerText.ToString();
-                    row[3] = LStraight[i].InnerText.ToString();
-                    row[4] = LRadius[i].InnerText.ToString();
-                    row[5] = LSection[i].InnerText.ToString();
-                    row[6] = Accumulation[i].InnerText.ToString();
-                    row[7] = AccumulatedLoad[i].InnerText.ToString();
+                    row[0] = ID[i].InnerText;
+                    row[1] = Radius[i].InnerText;
+                    row[2] = Angle[i].InnerText;
+                    row[3] = LStraight[i].InnerText;
+                    row[4] = LRadius[i].InnerText;
+                    row[5] = LSection[i].InnerText;
+                    row[6] = Accumulation[i].InnerText;
+                    row[7] = AccumulatedLoad[i].InnerText;
 
                     read_Out.Add(row);
                 }
