@@ -558,8 +558,8 @@ namespace MelvoVia
         private void sag_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             char keyc = e.KeyChar;
-            // Character 13 is Enter, so pressing Enter recalculates without leaving the box.
-            if (keyc == (char)13)
+            // Pressing Enter recalculates without leaving the box.
+            if (keyc == '\r')
             {
                 calc_excessBelt();
                 calc_tensionCatenarySag();
@@ -573,7 +573,7 @@ namespace MelvoVia
         private void supportdistance_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             char keyc = e.KeyChar;
-            if (keyc == (char)13)
+            if (keyc == '\r')
             {
                 calc_excessBelt();
                 calc_tensionCatenarySag();

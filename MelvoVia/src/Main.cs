@@ -716,8 +716,8 @@ namespace MelvoVia
         {
             char pressedchar = e.KeyChar;
 
-            // Key code 13 is Enter. This commits the value the same way as leaving the box.
-            if (pressedchar == 13)
+            // Enter commits the value the same way as leaving the box.
+            if (pressedchar == '\r')
             {
                 try
                 {
@@ -738,7 +738,7 @@ namespace MelvoVia
         {
             char pressedchar = e.KeyChar;
 
-            if (pressedchar == 13)
+            if (pressedchar == '\r')
             {
                 try
                 {
@@ -797,7 +797,7 @@ namespace MelvoVia
         {
             char pressedchar = e.KeyChar;
 
-            if (pressedchar == 13)
+            if (pressedchar == '\r')
             {
                 try
                 {
@@ -837,7 +837,7 @@ namespace MelvoVia
         {
             char pressedchar = e.KeyChar;
 
-            if (pressedchar == 13)
+            if (pressedchar == '\r')
             {
                 if (radioRadius.Checked)
                     calcBeltPullCurveatDriveSprocket();
@@ -871,7 +871,7 @@ namespace MelvoVia
         {
             char pressedchar = e.KeyChar;
 
-            if (pressedchar == 13)
+            if (pressedchar == '\r')
             {
                 try
                 {
@@ -926,7 +926,7 @@ namespace MelvoVia
         {
             char pressedchar = e.KeyChar;
 
-            if (pressedchar == 13)
+            if (pressedchar == '\r')
             {
                 try
                 {
@@ -988,7 +988,7 @@ namespace MelvoVia
             char pressedchar = e.KeyChar;
 
             // Only Enter triggers the total shaft load recalculation from this box.
-            if (pressedchar == 13)
+            if (pressedchar == '\r')
             {
                 calc_totalShaftLoad();
             }
