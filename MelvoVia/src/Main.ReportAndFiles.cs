@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.IO;
 using System.Windows.Forms;
-using FNLabel;
 using System.Drawing.Printing;
 using Microsoft.Office.Interop.Word;
 

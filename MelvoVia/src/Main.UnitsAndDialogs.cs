@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FNLabel;
-using Microsoft.Office.Interop.Word;
-using Environment = System.Environment;
 
 namespace MelvoVia
 {
