@@ -27,7 +27,6 @@ namespace FNLabel
 		private System.Drawing.Font defFont;
 		
 		private float wid;
-		private float ht;
 		
 		/// <summary>
 		/// Creates a new instance of the FNLabel class.
@@ -60,7 +59,6 @@ namespace FNLabel
 			SolidBrush brush = new SolidBrush(ForeColor);
 			// The x position restarts at the left edge on every paint.
 			wid = 0.0f;
-			ht = 0.0f;
 
 			AutoSize = false;
 

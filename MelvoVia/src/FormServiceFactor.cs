@@ -38,7 +38,6 @@ namespace MelvoVia
 		private PictureBox imageElevationNoFrontBack;
 		private PictureBox imageElevationFront;
 		private PictureBox imageElevationBack;
-		Main _parent = null;
 		//Constructor
 		public FormServiceFactor(Main parent)
 		{

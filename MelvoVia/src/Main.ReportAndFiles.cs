@@ -15,7 +15,6 @@ namespace MelvoVia
 			try 
 			{ 
 				object missing = System.Reflection.Missing.Value; 
-				object endOfDoc = @"\endofdoc"; /* \endofdoc is a predefined bookmark */ 
 			
 				//Start Word and create a new document.
 				Microsoft.Office.Interop.Word._Application oWord; 
